@@ -13,7 +13,6 @@ using WebControl;
 using ScintillaNet;
 using System.Threading;
 
-using ToHex.Encodings;
 
 namespace iBAT
 {

@@ -1,0 +1,9 @@
+namespace iBAT
+{
+    partial class FrmMain
+    {
+        private void InitializeComponent()
+        {
+        }
+    }
+}
