@@ -1,0 +1,74 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace iBAT.Tests
+{
+    /// <summary>
+    /// The program's start, in a process of its own: the test assembly, run as a program in a
+    /// folder of the test's, starts iBAT through its own Program.Main with the command line it
+    /// was given, and logs to child.log beside it what a user sees: each message box (answered
+    /// with IBAT_REPLY, OK when unset) and the main window's title, after which it closes the
+    /// window as a user would.
+    /// </summary>
+    static class Child
+    {
+        static void Main()
+        {
+            string log = Path.Combine(Application.StartupPath, "child.log");
+            string reply = Environment.GetEnvironmentVariable("IBAT_REPLY") ?? "OK";
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!form.Visible || form.Tag as string == "seen") continue;
+                    form.Tag = "seen";
+                    if (Ui.IsMessageBox(form))
+                    {
+                        File.AppendAllText(log, "MESSAGE " + Ui.MessageText(form) + "\n");
+                        form.DialogResult = (DialogResult)Enum.Parse(typeof(DialogResult), reply);
+                    }
+                    else if (form is FrmMain)
+                    {
+                        File.AppendAllText(log, "TITLE " + form.Text + "\n");
+                        form.Close();
+                    }
+                }
+            };
+            timer.Start();
+            typeof(FrmMain).Assembly.GetType("iBAT.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+        }
+
+        /// <summary>
+        /// Starts the program in a new folder (or the one given) with these arguments, waits for
+        /// it and returns the folder; its log is Log(folder).
+        /// </summary>
+        public static string Start(string folder, string reply, params string[] args)
+        {
+            folder = folder ?? Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(folder);
+            string here = AppDomain.CurrentDomain.BaseDirectory;
+            foreach (string file in new[] { "iBAT.Tests.exe", "iBAT.exe", "ScintillaNet.dll" })
+                File.Copy(Path.Combine(here, file), Path.Combine(folder, file), true);
+            ProcessStartInfo info = new ProcessStartInfo("mono", "iBAT.Tests.exe " + string.Join(" ", args.Select(a => "\"" + a + "\"")));
+            info.WorkingDirectory = folder;
+            info.UseShellExecute = false;
+            info.EnvironmentVariables["IBAT_REPLY"] = reply;
+            using (Process process = Process.Start(info))
+            {
+                if (!process.WaitForExit(60000)) { process.Kill(); throw new TimeoutException("the program did not close"); }
+            }
+            return folder;
+        }
+
+        public static string Log(string folder)
+        {
+            string log = Path.Combine(folder, "child.log");
+            return File.Exists(log) ? File.ReadAllText(log) : "";
+        }
+    }
+}
