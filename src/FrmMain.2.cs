@@ -670,6 +670,16 @@ namespace iBAT
             if (ScintillaBAT.Selection.Text != "")
             {
                 getInfoAboutIndentation(); //获得当前光标位置字符串的有关缩进信息
+                for (int i = selectFirstLineIndex; i < selectLastLineIndex; i++)
+                {
+                    // Takes away the "rem " that AddRem puts at the start of each selected line.
+                    if (ScintillaBAT.Lines[i].Text.ToLower().StartsWith("rem "))
+                    {
+                        ScintillaBAT.Selection.Start = ScintillaBAT.Lines[i].StartPosition;
+                        ScintillaBAT.Selection.End = ScintillaBAT.Lines[i].StartPosition + 4;
+                        ScintillaBAT.Selection.Text = "";
+                    }
+                }
             }
         }
 

@@ -189,8 +189,16 @@ namespace ScintillaNet
         internal SelectionHelper(Scintilla editor) { this.editor = editor; }
 
         public string Text { get { return editor.SelectedText; } set { editor.SelectedText = value; } }
-        public int Start { get { return editor.SelectionStart; } }
-        public int End { get { return editor.SelectionStart + editor.SelectionLength; } }
+        public int Start
+        {
+            get { return editor.SelectionStart; }
+            set { editor.Select(value, Math.Max(End - value, 0)); }
+        }
+        public int End
+        {
+            get { return editor.SelectionStart + editor.SelectionLength; }
+            set { editor.Select(Start, Math.Max(value - Start, 0)); }
+        }
         public void SelectAll() { editor.SelectAll(); }
     }
 
