@@ -144,7 +144,7 @@ namespace iBAT
                 行尾标识ToolStripMenuItem.Checked = Convert.ToBoolean(xmldoc.SelectSingleNode("System/视图/行尾标识").InnerText);
                 空格标识ToolStripMenuItem.Checked = Convert.ToBoolean(xmldoc.SelectSingleNode("System/视图/空格标识").InnerText);
                 一旦超过10全部关闭ToolStripMenuItem.Checked = Convert.ToBoolean(xmldoc.SelectSingleNode("System/功能/一旦超过10全部关闭").InnerText);
-                ScintillaBAT.BackColor = Color.FromName(xmldoc.SelectSingleNode("System/选项/背景色").InnerText);
+                ScintillaBAT.BackColor = ColorTranslator.FromHtml(xmldoc.SelectSingleNode("System/选项/背景色").InnerText);
                 关联右键菜单ToolStripMenuItem.Checked = Convert.ToBoolean(xmldoc.SelectSingleNode("System/选项/关联右键菜单").InnerText);
 
             }
@@ -220,8 +220,9 @@ namespace iBAT
                 writer.WriteStartElement("选项");
                 writer.WriteElementString("字体", ScintillaBAT.Font.Name);
                 writer.WriteElementString("字号", ScintillaBAT.Font.Size.ToString());
-                // Color.FromName reads this name back on load.
-                writer.WriteElementString("背景色", ScintillaBAT.BackColor.Name);
+                // ColorTranslator.FromHtml reads this back on load: the colour's name, or #RRGGBB
+                // for one chosen in the colour dialog.
+                writer.WriteElementString("背景色", ColorTranslator.ToHtml(ScintillaBAT.BackColor));
                 writer.WriteElementString("关联右键菜单", System.Xml.XmlConvert.ToString(关联右键菜单ToolStripMenuItem.Checked));
                 writer.WriteEndElement();
 

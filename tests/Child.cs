@@ -12,7 +12,7 @@ namespace iBAT.Tests
     /// folder of the test's, starts iBAT through its own Program.Main with the command line it
     /// was given, and logs to child.log beside it what a user sees: each message box (answered
     /// with IBAT_REPLY, OK when unset) and the main window's title, after which it closes the
-    /// window as a user would.
+    /// window as a user would. IBAT_FIRE names a handler of the window to call before that.
     /// </summary>
     static class Child
     {
@@ -35,6 +35,9 @@ namespace iBAT.Tests
                     else if (form is FrmMain)
                     {
                         File.AppendAllText(log, "TITLE " + form.Text + "\n");
+                        string fire = Environment.GetEnvironmentVariable("IBAT_FIRE");
+                        Environment.SetEnvironmentVariable("IBAT_FIRE", null);
+                        if (fire != null) Ui.Fire(form, fire);
                         form.Close();
                     }
                 }
@@ -45,19 +48,21 @@ namespace iBAT.Tests
 
         /// <summary>
         /// Starts the program in a new folder (or the one given) with these arguments, waits for
-        /// it and returns the folder; its log is Log(folder).
+        /// it and returns the folder; its log is Log(folder). Message boxes get the reply; fire,
+        /// when not null, names the handler to call once the window shows.
         /// </summary>
-        public static string Start(string folder, string reply, params string[] args)
+        public static string Start(string folder, string reply, string fire, params string[] args)
         {
             folder = folder ?? Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(folder);
             string here = AppDomain.CurrentDomain.BaseDirectory;
             foreach (string file in new[] { "iBAT.Tests.exe", "iBAT.exe", "ScintillaNet.dll" })
                 File.Copy(Path.Combine(here, file), Path.Combine(folder, file), true);
-            ProcessStartInfo info = new ProcessStartInfo("mono", "iBAT.Tests.exe " + string.Join(" ", args.Select(a => "\"" + a + "\"")));
+            ProcessStartInfo info = new ProcessStartInfo("mono", "\"" + Path.Combine(folder, "iBAT.Tests.exe") + "\" " + string.Join(" ", args.Select(a => "\"" + a + "\"")));
             info.WorkingDirectory = folder;
             info.UseShellExecute = false;
             info.EnvironmentVariables["IBAT_REPLY"] = reply;
+            if (fire != null) info.EnvironmentVariables["IBAT_FIRE"] = fire;
             using (Process process = Process.Start(info))
             {
                 if (!process.WaitForExit(60000)) { process.Kill(); throw new TimeoutException("the program did not close"); }

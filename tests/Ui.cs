@@ -88,6 +88,18 @@ namespace iBAT.Tests
             target.GetType().GetField(field, Any).SetValue(target, value);
         }
 
+        /// <summary>
+        /// Shows a main window without its Load handler, which reads the test host's command line;
+        /// a test calls what it needs of Load itself.
+        /// </summary>
+        public static FrmMain ShowMain()
+        {
+            FrmMain main = new FrmMain();
+            main.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, "FrmMain_Load");
+            main.Show();
+            return main;
+        }
+
         /// <summary>Pumps the message loop until the condition holds or the time runs out.</summary>
         public static bool Pump(Func<bool> until, int milliseconds = 5000)
         {
