@@ -336,10 +336,9 @@ namespace iBAT
         {
             if (括号对自动完成ToolStripMenuItem.Checked == true && e.KeyChar == '(')
             {
-                // SendKeys queues these keystrokes and they run after this handler returns. The
-                // typed '(' lands first, then ')', then Left puts the caret back between the pair.
-                System.Windows.Forms.SendKeys.Send("{)}");
-                System.Windows.Forms.SendKeys.Send("{Left}");
+                // The ')' goes in at the caret before the typed '(' lands, and the caret stays in
+                // front of it, so the pair ends with the caret between its brackets.
+                ScintillaBAT.InsertText(ScintillaBAT.CurrentPos, ")");
             }
 
             if (语法自动完成ToolStripMenuItem.Checked == true)

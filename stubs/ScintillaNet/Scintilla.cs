@@ -58,13 +58,18 @@ namespace ScintillaNet
             SelectedText = text;
         }
 
-        /// <summary>Inserts at a position; the caret keeps its place in the text.</summary>
+        /// <summary>
+        /// Inserts at a position; a selection or caret after it moves along with its text, one at
+        /// the position stays in front of the new text.
+        /// </summary>
         public void InsertText(int position, string text)
         {
-            int caret = SelectionStart;
+            int start = SelectionStart, length = SelectionLength;
             Select(position, 0);
             SelectedText = text;
-            Select(caret >= position ? caret + text.Length : caret, 0);
+            if (start > position) start += text.Length;
+            else if (start + length > position) length += text.Length;
+            Select(start, length);
         }
 
         protected override void OnTextChanged(EventArgs e)
