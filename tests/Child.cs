@@ -11,7 +11,7 @@ namespace iBAT.Tests
     /// The program's start, in a process of its own: the test assembly, run as a program in a
     /// folder of the test's, starts iBAT through its own Program.Main with the command line it
     /// was given, and logs to child.log beside it what a user sees: each message box (answered
-    /// with IBAT_REPLY, OK when unset) and the main window's title, after which it closes the
+    /// with IBAT_REPLY, OK when unset) and the main window's title and text, after which it closes the
     /// window as a user would. IBAT_FIRE names a handler of the window to call before that.
     /// </summary>
     static class Child
@@ -34,7 +34,7 @@ namespace iBAT.Tests
                     }
                     else if (form is FrmMain)
                     {
-                        File.AppendAllText(log, "TITLE " + form.Text + "\n");
+                        File.AppendAllText(log, "TITLE " + form.Text + "\nTEXT " + Ui.Find<Control>(form, "ScintillaBAT").Text + "\n");
                         string fire = Environment.GetEnvironmentVariable("IBAT_FIRE");
                         Environment.SetEnvironmentVariable("IBAT_FIRE", null);
                         if (fire != null) Ui.Fire(form, fire);

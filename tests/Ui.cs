@@ -48,6 +48,16 @@ namespace iBAT.Tests
             return form => form.DialogResult = result;
         }
 
+        /// <summary>Answers an open or save file dialog with this file, as a user types it.</summary>
+        public static Action<Form> ChooseFile(string path)
+        {
+            return form =>
+            {
+                form.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                form.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            };
+        }
+
         public static bool IsMessageBox(Form form)
         {
             return form.GetType().Name == "MessageBoxForm";
