@@ -76,6 +76,8 @@ namespace iBAT
             // 
             // FrmBAT_set
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(400, 196);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.textBoxName);

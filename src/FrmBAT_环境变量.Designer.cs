@@ -63,6 +63,8 @@ namespace iBAT
             // 
             // FrmBAT_环境变量
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(400, 145);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.comboBoxVar);
