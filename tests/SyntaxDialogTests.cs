@@ -7,6 +7,73 @@ namespace iBAT.Tests
 {
     public class SyntaxDialogTests
     {
+        static readonly Type[] ListDialogs = { typeof(FrmBAT_pause), typeof(FrmBAT_start), typeof(FrmBAT_pingtime), typeof(FrmBAT_set),
+            typeof(FrmBAT_logic), typeof(FrmBAT_if), typeof(FrmBAT_for), typeof(FrmBAT_choice), typeof(FrmBAT_环境变量) };
+
+        /// <summary>Double-clicks the entry of the 语法 list and returns the dialog it opened.</summary>
+        static FrmBAT_Base OpenFromList(FrmMain frm, int index)
+        {
+            Ui.Call(frm, "loadItems");
+            ListView list = Ui.Get<ListView>(frm, "listView1");
+            foreach (ListViewItem item in list.Items) item.Selected = item.Index == index;
+            Ui.Fire(frm, "listView1_DoubleClick");
+            return Ui.Open<FrmBAT_Base>();
+        }
+
+        /// <summary>
+        /// Presses 插入. Its handler is private to FrmBAT_Base, out of Ui.Fire's reach from the
+        /// dialog's own type, so the button is clicked.
+        /// </summary>
+        static void Insert(FrmBAT_Base dialog)
+        {
+            Ui.Find<Button>(dialog, "buttonInsert").PerformClick();
+        }
+
+        [Fact]
+        public void SetFromListInsertsIntoEditor()
+        {
+            using (FrmMain frm = Ui.ShowMain())
+            {
+                FrmBAT_Base dialog = OpenFromList(frm, 3);
+                Ui.Find<TextBox>(dialog, "textBoxName").Text = "n";
+                Ui.Find<TextBox>(dialog, "textBoxValue").Text = "n+1";
+                Ui.Find<RadioButton>(dialog, "radioArithmetic").Checked = true;
+                Insert(dialog);
+                Assert.Equal("set /a n=n+1" + Environment.NewLine, Ui.Get<ScintillaNet.Scintilla>(frm, "ScintillaBAT").Text);
+                Assert.True(dialog.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void EveryEntryOpensItsDialog()
+        {
+            using (FrmMain frm = Ui.ShowMain())
+            {
+                for (int i = 0; i < ListDialogs.Length; i++)
+                {
+                    FrmBAT_Base dialog = OpenFromList(frm, i);
+                    Assert.IsType(ListDialogs[i], dialog);
+                    dialog.Close();
+                }
+                Assert.Equal(ListDialogs.Length, Ui.Get<ListView>(frm, "listView1").Items.Count);
+            }
+        }
+
+        [Fact]
+        public void EmptyRequiredBoxIsRefused()
+        {
+            using (FrmMain frm = Ui.ShowMain())
+            {
+                FrmBAT_Base dialog = OpenFromList(frm, 8);
+                Ui.Messages.Clear();
+                Ui.Run(() => Insert(dialog), Ui.Reply(DialogResult.OK));
+                Assert.Equal(new[] { "请选择环境变量" }, Ui.Messages);
+                Assert.Equal(string.Empty, Ui.Get<ScintillaNet.Scintilla>(frm, "ScintillaBAT").Text);
+                Assert.False(dialog.IsDisposed);
+                dialog.Close();
+            }
+        }
+
         /// <summary>
         /// The line a dialog builds after its options are set; each setting is "control=value"
         /// (text box text, check/radio 1 or 0, combo index, number). Lines are joined with \n.
