@@ -80,6 +80,8 @@ namespace iBAT
             // 
             // FrmBAT_COLOR
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(400, 139);
             this.Controls.Add(this.comboBoxFore);
             this.Controls.Add(this.labelFore);

@@ -69,6 +69,8 @@ namespace iBAT
             // 
             // FrmBAT_FINDSTR
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(400, 193);
             this.Controls.Add(this.checkBoxN);
             this.Controls.Add(this.checkBoxS);

@@ -25,6 +25,8 @@ namespace iBAT
             // 
             // FrmBAT_MKDIR
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(400, 139);
             this.Controls.Add(this.textBoxFolder);
             this.Controls.Add(this.labelFolder);

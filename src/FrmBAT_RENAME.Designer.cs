@@ -42,6 +42,8 @@ namespace iBAT
             // 
             // FrmBAT_RENAME
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(400, 166);
             this.Controls.Add(this.textBoxName);
             this.Controls.Add(this.labelName);
