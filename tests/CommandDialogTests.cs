@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
@@ -32,6 +33,85 @@ namespace iBAT.Tests
                     else control.Text = pair[1];
                 }
                 return (string)Ui.Call(form, "BuildLine");
+            }
+        }
+
+        static ListView LoadedList(FrmMain frm)
+        {
+            Ui.Call(frm, "loadItems");
+            ListView list = Ui.Get<ListView>(frm, "listView2");
+            // Mono counts a list's selected items only once the list has its window.
+            IntPtr handle = list.Handle;
+            return list;
+        }
+
+        [Fact]
+        public void DoubleClickedCommandInsertsItsLine()
+        {
+            using (FrmMain frm = new FrmMain())
+            {
+                LoadedList(frm).Items.Cast<ListViewItem>().First(item => item.Text == "RMDIR").Selected = true;
+                Ui.Fire(frm, "listView2_DoubleClick");
+                FrmBAT_RMDIR dialog = Ui.Open<FrmBAT_RMDIR>();
+                Ui.Find<TextBox>(dialog, "textBoxFolder").Text = @"C:\x";
+                Ui.Find<CheckBox>(dialog, "checkBoxS").Checked = true;
+                Assert.Equal("rd /s \"C:\\x\"", Ui.Find<TextBox>(dialog, "textBoxPreview").Text);
+                Ui.Find<Button>(dialog, "buttonInsert").PerformClick();
+                Assert.Equal("rd /s \"C:\\x\"" + Environment.NewLine, Ui.Get<ScintillaNet.Scintilla>(frm, "ScintillaBAT").Text);
+                Assert.True(dialog.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void EveryCommandOpensItsOwnDialog()
+        {
+            using (FrmMain frm = new FrmMain())
+            {
+                foreach (ListViewItem item in LoadedList(frm).Items)
+                {
+                    item.Selected = true;
+                    Ui.Fire(frm, "listView2_DoubleClick");
+                    Form dialog = Application.OpenForms.Cast<Form>().Last();
+                    Assert.Equal("FrmBAT_" + item.Text, dialog.GetType().Name);
+                    dialog.Close();
+                    item.Selected = false;
+                }
+            }
+        }
+
+        [Fact]
+        public void KeywordHighlightsAndCountsMatchingCommands()
+        {
+            using (FrmMain frm = new FrmMain())
+            {
+                ListView list = LoadedList(frm);
+                Ui.Get<TextBox>(frm, "textBox2").Text = "dir";
+                Ui.Fire(frm, "textBox2_TextChanged");
+                Assert.Equal(new[] { "DIR", "MKDIR", "RMDIR" }, list.Items.Cast<ListViewItem>().Where(i => i.BackColor == Color.YellowGreen).Select(i => i.Text));
+                Assert.Equal("3", Ui.Get<Label>(frm, "label1").Text);
+                Ui.Get<TextBox>(frm, "textBox2").Text = "";
+                Ui.Fire(frm, "textBox2_TextChanged");
+                Assert.All(list.Items.Cast<ListViewItem>(), i => Assert.Equal(Color.White, i.BackColor));
+                Assert.Equal("0", Ui.Get<Label>(frm, "label1").Text);
+            }
+        }
+
+        [Theory]
+        [InlineData("MKDIR", "请输入文件夹")]
+        [InlineData("COLOR", "背景色和前景色不能相同")]
+        public void RefusedLineIsNotInserted(string dialog, string message)
+        {
+            using (FrmMain frm = new FrmMain())
+            using (Form form = (Form)Activator.CreateInstance(typeof(FrmMain).Assembly.GetType("iBAT.FrmBAT_" + dialog), frm))
+            {
+                if (dialog == "COLOR") Ui.Find<ComboBox>(form, "comboBoxFore").SelectedIndex = 0;
+                form.Show();
+                Ui.Messages.Clear();
+                // 插入's handler is private to FrmBAT_Base, out of Ui.Fire's reach, so the button is clicked.
+                Ui.Run(() => Ui.Find<Button>(form, "buttonInsert").PerformClick(), Ui.Reply(DialogResult.OK));
+                Assert.Equal(new[] { message }, Ui.Messages);
+                Assert.Equal("", Ui.Get<ScintillaNet.Scintilla>(frm, "ScintillaBAT").Text);
+                Assert.False(form.IsDisposed);
             }
         }
 
