@@ -26,14 +26,15 @@ namespace iBAT.Tests
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!form.Visible || form.Tag as string == "seen") continue;
-                    form.Tag = "seen";
                     if (Ui.IsMessageBox(form))
                     {
+                        form.Tag = "seen";
                         File.AppendAllText(log, "MESSAGE " + Ui.MessageText(form) + "\n");
                         form.DialogResult = (DialogResult)Enum.Parse(typeof(DialogResult), reply);
                     }
-                    else if (form is FrmMain)
+                    else if (form is FrmMain && (bool)typeof(Form).GetField("shown_raised", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form))
                     {
+                        form.Tag = "seen";
                         File.AppendAllText(log, "TITLE " + form.Text + "\nTEXT " + Ui.Find<Control>(form, "ScintillaBAT").Text + "\n");
                         string fire = Environment.GetEnvironmentVariable("IBAT_FIRE");
                         Environment.SetEnvironmentVariable("IBAT_FIRE", null);

@@ -235,21 +235,27 @@ namespace iBAT.Tests
             Assert.True(Editor.EndOfLine.IsVisible);
             Assert.Equal(Color.Purple, Editor.Whitespace.ForeColor);
             Assert.True(main.TopMost);
+            Color chosen = Color.Empty;
             Ui.Run(() => Click("颜色ToolStripMenuItem"), form =>
             {
-                TextBox[] boxes = form.Controls.OfType<TextBox>().ToArray();
-                boxes[3].Text = "10";
-                boxes[4].Text = "20";
-                boxes[5].Text = "30";
+                // A user clicks one of the dialog's basic colours, one that has no name, then OK.
+                Control swatch = form.Controls.Cast<Control>().Single(c => c.GetType().Name == "BaseColorControl").Controls.Cast<Control>()
+                    .First(c => !Ui.Get<Color>(c, "internalcolor").IsNamedColor);
+                chosen = Ui.Get<Color>(swatch, "internalcolor");
+                MouseEventArgs press = new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0);
+                Ui.Call(swatch, "OnMouseDown", press);
+                Ui.Call(swatch, "OnMouseUp", press);
+                Ui.Call(swatch, "OnClick", EventArgs.Empty);
+                Ui.Call(swatch, "OnMouseClick", press);
                 form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
             });
-            Assert.Equal(Color.FromArgb(10, 20, 30).ToArgb(), Editor.BackColor.ToArgb());
+            Assert.Equal(chosen.ToArgb(), Editor.BackColor.ToArgb());
             main.Close();
 
             main = Ui.ShowMain();
             Ui.Run(() => Ui.Call(main, "ReadXML"));
             Assert.Empty(Ui.Messages);
-            Assert.Equal(Color.FromArgb(10, 20, 30).ToArgb(), Editor.BackColor.ToArgb());
+            Assert.Equal(chosen.ToArgb(), Editor.BackColor.ToArgb());
             Assert.False(Get<TabControl>("tabControl1").Visible);
             Assert.True(Editor.EndOfLine.IsVisible);
             Assert.Equal(Color.Purple, Editor.Whitespace.ForeColor);
@@ -277,6 +283,7 @@ namespace iBAT.Tests
             {
                 main = Ui.ShowMain();
                 Ui.Call(main, "loadItems");
+                Get<TabControl>("tabControl1").SelectedIndex = 1;
                 Get<Button>("button2").PerformClick();
                 ListView list = Get<ListView>("listView3");
                 ListViewItem getIP = list.Items.Cast<ListViewItem>().Single(item => item.Text == "GetIP");

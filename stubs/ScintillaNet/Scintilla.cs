@@ -247,7 +247,8 @@ namespace ScintillaNet
     }
 
     /// <summary>
-    /// A list of the entries that start with the word before the caret, shown under it while the
+    /// A list of the entries that start with the word before the caret (letters, digits, _ and %),
+    /// shown under it while the
     /// editor keeps the focus; Up, Down, Enter, Tab and Escape work on it, a click chooses.
     /// </summary>
     public class AutoCompleteHelper
@@ -279,7 +280,7 @@ namespace ScintillaNet
         int WordStart()
         {
             int start = editor.SelectionStart;
-            while (start > 0 && !char.IsWhiteSpace(editor.Text[start - 1])) start--;
+            while (start > 0 && (char.IsLetterOrDigit(editor.Text[start - 1]) || "_%".IndexOf(editor.Text[start - 1]) >= 0)) start--;
             return start;
         }
 
