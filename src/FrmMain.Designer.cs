@@ -854,6 +854,8 @@ namespace iBAT
             // 
             this.toolStripTextBox1.Name = "toolStripTextBox1";
             this.toolStripTextBox1.Size = new System.Drawing.Size(150, 25);
+            // Mono sizes a hosted text box by its text, so an empty one would get no width.
+            this.toolStripTextBox1.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             this.toolStripTextBox1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.toolStripTextBox1_KeyDown);
             this.toolStripTextBox1.MouseMove += new System.Windows.Forms.MouseEventHandler(this.toolStripTextBox1_MouseMove);
             this.toolStripTextBox1.TextChanged += new System.EventHandler(this.toolStripTextBox1_TextChanged);
