@@ -452,11 +452,11 @@ namespace iBAT
             // DownXML runs on a pool thread and updates controls directly. This switch stops
             // WinForms throwing on those cross-thread calls.
             CheckForIllegalCrossThreadCalls = false;
-            ThreadPool.QueueUserWorkItem(Lock, "1");
             // The timer acts as a timeout. button3 stays disabled until DownXML finishes or the
             // timer ticks.
             timer_Download.Enabled = true;
             button3.Enabled = false;
+            ThreadPool.QueueUserWorkItem(Lock, "1");
         }
         
         public void ThreadWork_Lock(string EveryLock)
