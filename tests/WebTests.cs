@@ -11,9 +11,10 @@ namespace iBAT.Tests
 {
     /// <summary>
     /// Jobs 17-19 against the web stand-in (stubs/web/server.py), started on a free port that the
-    /// program reaches through http_proxy. Mono reads http_proxy once, when the first web call
-    /// creates the default proxy, so the port is chosen once for the test process and the server
-    /// is started and stopped on it.
+    /// program reaches as its default proxy, as http_proxy makes it when the program runs. Mono
+    /// reads http_proxy only when the first web call of the process creates the default proxy,
+    /// which another test may have done, so the test process sets the default proxy itself; the
+    /// port is chosen once and the server is started and stopped on it.
     /// </summary>
     public class WebTests : IDisposable
     {
@@ -24,7 +25,7 @@ namespace iBAT.Tests
 
         static WebTests()
         {
-            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + Port);
+            System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("127.0.0.1", Port);
         }
 
         static int FreePort()

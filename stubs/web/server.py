@@ -52,7 +52,7 @@ def bathome(fid, page):
 class Handler(BaseHTTPRequestHandler):
     def do_GET(self):
         url = urlsplit(self.path)
-        host = url.hostname or self.headers.get("Host", "").split(":")[0]
+        host = url.hostname
         fid = re.fullmatch(r"/archiver/fid-(\d+)(?:-page-(\d+))?\.html", url.path)
         try:
             if host == "www.welsario.com" and url.path == "/files/codes.xml":
