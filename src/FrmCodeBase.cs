@@ -29,7 +29,8 @@ namespace iBAT
             }
             try
             {
-                // NCName: XmlTextWriter also refuses a colon in a name written without a prefix.
+                // An NCName: a name with a colon passes VerifyName and is written, but codes.xml
+                // then fails to load (undeclared prefix).
                 XmlConvert.VerifyNCName(textBox1.Text);
             }
             catch (XmlException)
