@@ -164,6 +164,7 @@ namespace iBAT.Tests
 
             Assert.True(Ui.Pump(() => Consoles().Length == 0));
             Assert.True(Control<Form>("FrmSafeForm").Visible);
+            Assert.Contains("[触发]一旦超过10全部关闭[", Ui.Find<TextBox>(Control<Form>("FrmSafeForm"), "textBox1").Text);
         }
 
         [Theory]
