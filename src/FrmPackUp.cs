@@ -23,26 +23,18 @@ namespace iBAT
         {
             string copied = string.Empty;
             string missing = string.Empty;
-            try
+            copied += Copy(BatPATH, Path.GetFileName(BatPATH));
+            foreach (object name in checkedListBox1.CheckedItems)
             {
-                copied += Copy(BatPATH, Path.GetFileName(BatPATH));
-                foreach (object name in checkedListBox1.CheckedItems)
+                string file = Application.StartupPath + "\\Functions\\" + name + ".CMD";
+                if (File.Exists(file))
                 {
-                    string file = Application.StartupPath + "\\Functions\\" + name + ".CMD";
-                    if (File.Exists(file))
-                    {
-                        copied += Copy(file, name + ".CMD");
-                    }
-                    else
-                    {
-                        missing += name + ".CMD" + Environment.NewLine;
-                    }
+                    copied += Copy(file, name + ".CMD");
                 }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show("打包失败" + Environment.NewLine + ex.Message, "打包代码", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                return;
+                else
+                {
+                    missing += name + ".CMD" + Environment.NewLine;
+                }
             }
             MessageBox.Show("已复制到 " + PATH + "：" + Environment.NewLine + copied + (missing == string.Empty ? string.Empty : "函数库中缺少：" + Environment.NewLine + missing), "打包代码", MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.Close();
