@@ -13,7 +13,6 @@ using WebControl;
 using ScintillaNet;
 using System.Threading;
 
-
 namespace iBAT
 {
     public partial class FrmMain : Form
