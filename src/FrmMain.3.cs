@@ -335,9 +335,9 @@ namespace iBAT
         {
             if (括号对自动完成ToolStripMenuItem.Checked == true && e.KeyChar == '(')
             {
-                // The ')' goes in at the caret before the typed '(' lands, and the caret stays in
-                // front of it, so the pair ends with the caret between its brackets.
-                ScintillaBAT.InsertText(ScintillaBAT.CurrentPos, ")");
+                // The ')' goes in after the selection (or at the caret) before the typed '(' lands
+                // in place of the selection, so the pair ends with the caret between its brackets.
+                ScintillaBAT.InsertText(ScintillaBAT.Selection.End, ")");
             }
 
             if (语法自动完成ToolStripMenuItem.Checked == true)

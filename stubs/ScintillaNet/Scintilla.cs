@@ -24,6 +24,9 @@ namespace ScintillaNet
             HideSelection = false;
             ScrollBars = ScrollBars.Both;
             MaxLength = int.MaxValue;
+            // Mono's text box brings its own English menu, shown ahead of the program's
+            // ContextMenuStrip.
+            ContextMenu = null;
             Lines = new LineCollection(this);
             GoTo = new GoToHelper(this);
             Selection = new SelectionHelper(this);
@@ -44,6 +47,13 @@ namespace ScintillaNet
         public WhitespaceOptions Whitespace { get; } = new WhitespaceOptions();
         public IndentationOptions Indentation { get; } = new IndentationOptions();
         public EndOfLineOptions EndOfLine { get; } = new EndOfLineOptions();
+
+        /// <summary>The selection's length; Mono's text box counts each line break in it twice.</summary>
+        public override int SelectionLength
+        {
+            get { return SelectedText.Length; }
+            set { base.SelectionLength = value; }
+        }
 
         /// <summary>The caret position.</summary>
         public int CurrentPos { get { return SelectionStart; } }
@@ -81,6 +91,8 @@ namespace ScintillaNet
                 historyAt++;
             }
             base.OnTextChanged(e);
+            // Mono redraws only the changed line, not the lines an insert pushes down.
+            Invalidate();
             AutoComplete.Refresh();
             RaisePaint();
         }
@@ -341,8 +353,7 @@ namespace ScintillaNet
     {
         readonly Scintilla editor;
         Form dialog;
-        readonly TextBox findBox = new TextBox();
-        readonly TextBox replaceBox = new TextBox();
+        TextBox findBox, replaceBox;
 
         internal FindReplaceHelper(Scintilla editor) { this.editor = editor; }
 
@@ -353,6 +364,9 @@ namespace ScintillaNet
                 dialog = new Form { Text = "查找和替换", FormBorderStyle = FormBorderStyle.FixedToolWindow, ClientSize = new Size(330, 90), ShowInTaskbar = false };
                 dialog.Controls.Add(new Label { Text = "查找", Location = new Point(8, 11), AutoSize = true });
                 dialog.Controls.Add(new Label { Text = "替换为", Location = new Point(8, 39), AutoSize = true });
+                // Closing a dialog disposes its boxes, so each new dialog gets its own.
+                findBox = new TextBox();
+                replaceBox = new TextBox();
                 findBox.SetBounds(60, 8, 160, 21);
                 replaceBox.SetBounds(60, 36, 160, 21);
                 dialog.Controls.Add(findBox);
