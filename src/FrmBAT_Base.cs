@@ -58,11 +58,17 @@ namespace iBAT
             foreach (Control control in parent.Controls)
             {
                 if (control == panelBottom) continue;
+                // An up-down's text is not watched: under Mono, reading Value while a number is
+                // typed swallows the next digit. ValueChanged follows once the box is left.
+                if (control is NumericUpDown)
+                {
+                    ((NumericUpDown)control).ValueChanged += delegate { UpdatePreview(); };
+                    continue;
+                }
                 control.TextChanged += delegate { UpdatePreview(); };
                 if (control is CheckBox) ((CheckBox)control).CheckedChanged += delegate { UpdatePreview(); };
                 if (control is RadioButton) ((RadioButton)control).CheckedChanged += delegate { UpdatePreview(); };
                 if (control is ComboBox) ((ComboBox)control).SelectedIndexChanged += delegate { UpdatePreview(); };
-                if (control is NumericUpDown) ((NumericUpDown)control).ValueChanged += delegate { UpdatePreview(); };
                 if (control is DateTimePicker) ((DateTimePicker)control).ValueChanged += delegate { UpdatePreview(); };
                 Watch(control);
             }

@@ -21,7 +21,7 @@ namespace iBAT
             // 
             this.comboBoxVar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxVar.Items.AddRange(new object[] {
-            "%alluserprofile%",
+            "%allusersprofile%",
             "%appdata%",
             "%cd%",
             "%clientname%",
@@ -35,14 +35,14 @@ namespace iBAT
             "%homedrive%",
             "%homepath%",
             "%homeshare%",
-            "%logonsever%",
+            "%logonserver%",
             "%number_of_processors%",
             "%os%",
             "%path%",
             "%pathext%",
             "%processor_architecture%",
-            "%processor_identfier%",
-            "%processor_lever%",
+            "%processor_identifier%",
+            "%processor_level%",
             "%processor_revision%",
             "%programfiles%",
             "%prompt%",

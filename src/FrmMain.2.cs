@@ -184,6 +184,7 @@ namespace iBAT
                 {
                          MessageBox.Show("只允许打开以下后缀文件:TXT,BAT,CMD", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         this.Close();
+                        return;
                 }
                 }
                 else
@@ -199,6 +200,7 @@ namespace iBAT
                         }
                     }
                     this.Close();
+                    return;
                 }
             }
             else {
@@ -255,7 +257,7 @@ namespace iBAT
           // snippets such as "for %% in () do" into several words, so '+' is used as the separator
           // instead; no entry may contain a '+' of its own.
           ScintillaBAT.AutoComplete.ListSeparator='+';
-          ScintillaBAT.AutoComplete.List.Add("+%alluserprofile%");
+          ScintillaBAT.AutoComplete.List.Add("+%allusersprofile%");
           ScintillaBAT.AutoComplete.List.Add("+%appdata%");
           ScintillaBAT.AutoComplete.List.Add("+%cd%");
           ScintillaBAT.AutoComplete.List.Add("+%clientname%");
@@ -269,14 +271,14 @@ namespace iBAT
           ScintillaBAT.AutoComplete.List.Add("+%homedrive%");
           ScintillaBAT.AutoComplete.List.Add("+%homepath%");
           ScintillaBAT.AutoComplete.List.Add("+%homeshare%");
-          ScintillaBAT.AutoComplete.List.Add("+%logonsever%");
+          ScintillaBAT.AutoComplete.List.Add("+%logonserver%");
           ScintillaBAT.AutoComplete.List.Add("+%number_of_processors%");
           ScintillaBAT.AutoComplete.List.Add("+%os%");
           ScintillaBAT.AutoComplete.List.Add("+%path%");
           ScintillaBAT.AutoComplete.List.Add("+%pathext%");
           ScintillaBAT.AutoComplete.List.Add("+%processor_architecture%");
-          ScintillaBAT.AutoComplete.List.Add("+%processor_identfier%");
-          ScintillaBAT.AutoComplete.List.Add("+%processor_lever%");
+          ScintillaBAT.AutoComplete.List.Add("+%processor_identifier%");
+          ScintillaBAT.AutoComplete.List.Add("+%processor_level%");
           ScintillaBAT.AutoComplete.List.Add("+%processor_revision%");
           ScintillaBAT.AutoComplete.List.Add("+%programfiles%");
           ScintillaBAT.AutoComplete.List.Add("+%prompt%");
