@@ -136,15 +136,18 @@ namespace iBAT.Tests
         }
 
         [Fact]
-        public void CloseAllCmd_KillsTheConsoles()
+        public void CloseAllCmd_KillsTheConsoles_StartedTogetherOnANewMachine()
         {
-            Ui.Fire(main, "toolStripButton1_Click");
-            Ui.Fire(main, "toolStripButton1_Click");
-            Assert.True(Ui.Pump(() => NewConsoles().Length == 2));
+            string tmp = Environment.GetEnvironmentVariable("TMPDIR"), fresh = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Environment.SetEnvironmentVariable("TMPDIR", Directory.CreateDirectory(fresh).FullName);
+            try { for (int i = 0; i < 6; i++) Ui.Fire(main, "toolStripButton1_Click"); }
+            finally { Environment.SetEnvironmentVariable("TMPDIR", tmp); }
+            Assert.True(Ui.Pump(() => NewConsoles().Length == 6));
 
             Ui.Fire(main, "关闭所有CMDToolStripMenuItem_Click");
 
             Assert.True(Ui.Pump(() => Consoles().Length == 0));
+            Directory.Delete(fresh, true);
         }
 
         [Fact]
@@ -182,6 +185,11 @@ namespace iBAT.Tests
             Assert.True(Ui.Pump(() => button.Enabled));
             Assert.Equal("cmd.exe stand-in for \"dir /?\"", Control<TextBox>("textBox3").Text.Trim());
             Assert.False(File.Exists(Ui.Get<string>(main, "CMDHelpFile")));
+
+            Control<TextBox>("textBox1").Text = "foobar";
+            Ui.Fire(main, "button1_Click");
+            Assert.True(Ui.Pump(() => button.Enabled));
+            Assert.StartsWith("获取失败。输入的指令有误！", Control<TextBox>("textBox3").Text);
         }
 
         [Fact]

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -29,7 +31,8 @@ namespace iBAT.Tests
         public void Dispose()
         {
             if (main != null) main.Dispose();
-            Directory.Delete(temp, true);
+            // An instance that the program started may still be writing its settings as it closes.
+            Ui.Pump(() => { try { Directory.Delete(temp, true); return true; } catch (IOException) { return false; } });
             File.Delete(Path.Combine(Application.StartupPath, "config.xml"));
         }
 
@@ -81,14 +84,17 @@ namespace iBAT.Tests
             Assert.Equal("TITLE " + Title("一") + "\nTEXT echo 你好\n", Child.Log(app));
 
             File.Delete(Path.Combine(app, "child.log"));
-            Child.Start(app, "OK", null, Bat("x.exe", ""));
-            Assert.Equal("MESSAGE 只允许打开以下后缀文件:TXT,BAT,CMD\n", Child.Log(app));
-
-            File.Delete(Path.Combine(app, "child.log"));
             Child.Start(app, "OK", null, Bat("a.cmd", "a"), Bat("b.txt", "b"));
             Assert.True(Ui.Pump(() => Titles(app) == 2, 30000), Child.Log(app));
             Assert.Contains("TITLE " + Title("a"), Child.Log(app));
             Assert.Contains("TITLE " + Title("b"), Child.Log(app));
+
+            // Without a Functions folder, whose warning would come next, the refusal still ends
+            // the process.
+            Directory.Delete(Path.Combine(app, "Functions"));
+            File.Delete(Path.Combine(app, "child.log"));
+            Child.Start(app, "OK", null, Bat("x.exe", ""));
+            Assert.Equal("MESSAGE 只允许打开以下后缀文件:TXT,BAT,CMD\n", Child.Log(app));
         }
 
         [Fact]
@@ -182,8 +188,31 @@ namespace iBAT.Tests
             Click("删除ToolStripMenuItem");
             Assert.Equal("rem echo b\ncECHO ", Editor.Text);
 
-            Click("查找和替换ToolStripMenuItem");
-            Assert.Contains(Application.OpenForms.Cast<Form>(), form => form.Text == "查找和替换");
+            // A right click shows the program's menu: Mono's text box keeps no menu of its own.
+            Assert.Same(Get<ContextMenuStrip>("contextMenuStrip1"), Editor.ContextMenuStrip);
+            Assert.Null(typeof(Control).GetField("context_menu", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Editor));
+
+            // Exactly the lines selected, line breaks and all: line 2, then lines 2 and 3.
+            Editor.Text = "1\r\n2\r\n3\r\nrem 4\r\n5";
+            Editor.Select(3, 3);
+            Click("添加注释ToolStripMenuItem");
+            Assert.Equal("1\r\nrem 2\r\n3\r\nrem 4\r\n5", Editor.Text);
+            Editor.Select(3, 10);
+            Click("消除注释ToolStripMenuItem");
+            Assert.Equal("1\r\n2\r\n3\r\nrem 4\r\n5", Editor.Text);
+
+            // Find and replace opens again after its close box, and finds after select all.
+            for (int i = 0; i < 2; i++)
+            {
+                Click("查找和替换ToolStripMenuItem");
+                Form find = Application.OpenForms.Cast<Form>().Single(form => form.Text == "查找和替换");
+                find.Controls.OfType<TextBox>().First().Text = "3";
+                Click("全选ToolStripMenuItem1");
+                find.Controls.OfType<Button>().Single(b => b.Text == "查找下一个").PerformClick();
+                Assert.Equal(6, Editor.SelectionStart);
+                Assert.Equal("3", Editor.SelectedText);
+                find.Close();
+            }
         }
 
         [Fact]
@@ -216,9 +245,16 @@ namespace iBAT.Tests
             Type('(');
             Assert.Equal("()", Editor.Text);
             Assert.Equal(1, Editor.CurrentPos);
+            Editor.Text = "echo abxcd";
+            Editor.Select(7, 1);
+            Type('(');
+            Assert.Equal("echo ab()cd", Editor.Text);
+            Assert.Equal(8, Editor.CurrentPos);
             Type('e');
             Assert.True(Editor.AutoComplete.IsActive);
             Assert.Contains("echo", main.Controls.OfType<ListBox>().Single().Items.Cast<string>());
+            Assert.Subset(new HashSet<string>(string.Join("", Editor.AutoComplete.List).Split('+')),
+                new HashSet<string> { "%allusersprofile%", "%logonserver%", "%processor_identifier%", "%processor_level%" });
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -114,9 +115,24 @@ namespace iBAT.Tests
         }
 
         [Fact]
-        public void PingWaitsOneEchoMoreThanSeconds()
+        public void PingTakesANumberTypedDigitByDigit_AndTheLinePushedDownIsRedrawn()
         {
-            Assert.Equal("ping -n 6 127.0.0.1>nul", Build<FrmBAT_pingtime>("numericUpDownSeconds=5"));
+            using (FrmMain frm = Ui.ShowMain())
+            {
+                ScintillaNet.Scintilla editor = Ui.Get<ScintillaNet.Scintilla>(frm, "ScintillaBAT");
+                editor.Text = "pause";
+                editor.Select(0, 0);
+                FrmBAT_Base dialog = OpenFromList(frm, 2);
+                // A user types 10: the up-down's own text box changes at each digit.
+                TextBox box = Ui.Find<NumericUpDown>(dialog, "numericUpDownSeconds").Controls.OfType<TextBox>().Single();
+                box.Text = "1";
+                box.Text = "10";
+                Rectangle redrawn = Rectangle.Empty;
+                editor.Invalidated += (sender, e) => redrawn = Rectangle.Union(redrawn, e.InvalidRect);
+                Insert(dialog);
+                Assert.Equal("ping -n 11 127.0.0.1>nul" + Environment.NewLine + "pause", editor.Text);
+                Assert.Equal(editor.ClientRectangle, redrawn);
+            }
         }
 
         [Theory]
