@@ -159,7 +159,13 @@ namespace iBAT.Tests
         public void EditingCommandsWorkOnTheSelection()
         {
             main = Ui.ShowMain();
+            // A script loaded while another control has the focus is not selected when the editor
+            // gets it.
+            Get<TabControl>("tabControl1").Focus();
             Editor.Text = "echo a\nEcho b\nrem c";
+            Assert.True(Editor.Focus());
+            Assert.Equal(0, Editor.SelectionStart);
+            Assert.Equal(0, Editor.SelectionLength);
             Click("全选ToolStripMenuItem1");
             Click("添加注释ToolStripMenuItem");
             Assert.Equal("rem echo a\nrem Echo b\nrem c", Editor.Text);
@@ -213,6 +219,12 @@ namespace iBAT.Tests
                 Assert.Equal("3", Editor.SelectedText);
                 find.Close();
             }
+
+            // 全选 with the caret at the end of a text that ends in a line break.
+            Editor.Text = "1\r\n2\r\n";
+            Editor.Select(Editor.TextLength, 0);
+            Click("全选ToolStripMenuItem1");
+            Assert.Equal("1\r\n2\r\n", Editor.SelectedText);
         }
 
         [Fact]

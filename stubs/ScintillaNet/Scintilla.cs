@@ -55,6 +55,16 @@ namespace ScintillaNet
             set { base.SelectionLength = value; }
         }
 
+        /// <summary>
+        /// The text; the caret goes to its start with nothing selected, where Mono's text box
+        /// would select it all when it next gets the focus.
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { base.Text = value; Select(0, 0); }
+        }
+
         /// <summary>The caret position.</summary>
         public int CurrentPos { get { return SelectionStart; } }
 
@@ -216,7 +226,9 @@ namespace ScintillaNet
             get { return editor.SelectionStart + editor.SelectionLength; }
             set { editor.Select(Start, Math.Max(value - Start, 0)); }
         }
-        public void SelectAll() { editor.SelectAll(); }
+        // Mono's SelectAll selects nothing when the caret is at the end of a text that ends in a
+        // line break.
+        public void SelectAll() { editor.Select(0, editor.TextLength); }
     }
 
     public class ClipboardHelper
