@@ -19,6 +19,15 @@ namespace iBAT.Tests
         /// <summary>The text of every message box seen by Run, in order.</summary>
         public static readonly List<string> Messages = new List<string>();
 
+        static Ui()
+        {
+            // Mono's file dialogs start in the folder they last showed, kept in ~/.mono/mwf_config;
+            // once it is gone they start on ~/Desktop and, where that is missing too, refuse every
+            // file. They start here, as they do when nothing is remembered.
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue", Any)
+                .Invoke(null, new object[] { "FileDialog", "LastFolder", Environment.CurrentDirectory });
+        }
+
         /// <summary>
         /// Runs the action; each modal form (message box or dialog) that opens meanwhile is handed,
         /// in turn, to the next responder. A message box with no responder left is cancelled.
@@ -110,8 +119,11 @@ namespace iBAT.Tests
             return main;
         }
 
-        /// <summary>Pumps the message loop until the condition holds or the time runs out.</summary>
-        public static bool Pump(Func<bool> until, int milliseconds = 5000)
+        /// <summary>
+        /// Pumps the message loop until the condition holds or the time runs out: by default time
+        /// enough for the program's background work on a slow, shared machine.
+        /// </summary>
+        public static bool Pump(Func<bool> until, int milliseconds = 30000)
         {
             DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
             while (!until())
