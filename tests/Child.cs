@@ -29,13 +29,13 @@ namespace iBAT.Tests
                     if (Ui.IsMessageBox(form))
                     {
                         form.Tag = "seen";
-                        File.AppendAllText(log, "MESSAGE " + Ui.MessageText(form) + "\n");
+                        Append(log, "MESSAGE " + Ui.MessageText(form) + "\n");
                         form.DialogResult = (DialogResult)Enum.Parse(typeof(DialogResult), reply);
                     }
                     else if (form is FrmMain && (bool)typeof(Form).GetField("shown_raised", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form))
                     {
                         form.Tag = "seen";
-                        File.AppendAllText(log, "TITLE " + form.Text + "\nTEXT " + Ui.Find<Control>(form, "ScintillaBAT").Text + "\n");
+                        Append(log, "TITLE " + form.Text + "\nTEXT " + Ui.Find<Control>(form, "ScintillaBAT").Text + "\n");
                         string fire = Environment.GetEnvironmentVariable("IBAT_FIRE");
                         Environment.SetEnvironmentVariable("IBAT_FIRE", null);
                         if (fire != null) Ui.Fire(form, fire);
@@ -45,6 +45,26 @@ namespace iBAT.Tests
             };
             timer.Start();
             typeof(FrmMain).Assembly.GetType("iBAT.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+        }
+
+        /// <summary>
+        /// Appends to the log. Instances started together take turns: under Mono, appends from two
+        /// processes at once can overwrite each other.
+        /// </summary>
+        static void Append(string log, string text)
+        {
+            for (;;)
+            {
+                try
+                {
+                    using (new FileStream(log + ".lock", FileMode.CreateNew, FileAccess.Write, FileShare.None, 1, FileOptions.DeleteOnClose))
+                    {
+                        File.AppendAllText(log, text);
+                        return;
+                    }
+                }
+                catch (IOException) { System.Threading.Thread.Sleep(10); }
+            }
         }
 
         /// <summary>
