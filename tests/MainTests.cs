@@ -85,7 +85,7 @@ namespace iBAT.Tests
 
             File.Delete(Path.Combine(app, "child.log"));
             Child.Start(app, "OK", null, Bat("a.cmd", "a"), Bat("b.txt", "b"));
-            Assert.True(Ui.Pump(() => Titles(app) == 2, 30000), Child.Log(app));
+            Assert.True(Ui.Pump(() => Titles(app) == 2), Child.Log(app));
             Assert.Contains("TITLE " + Title("a"), Child.Log(app));
             Assert.Contains("TITLE " + Title("b"), Child.Log(app));
 
@@ -103,7 +103,7 @@ namespace iBAT.Tests
             string app = Path.Combine(temp, "app");
             Directory.CreateDirectory(Path.Combine(app, "Functions"));
             Child.Start(app, "OK", "新建NToolStripButton_Click");
-            Assert.True(Ui.Pump(() => Titles(app) == 2, 30000), Child.Log(app));
+            Assert.True(Ui.Pump(() => Titles(app) == 2), Child.Log(app));
         }
 
         [Fact]

@@ -102,7 +102,7 @@ namespace iBAT.Tests
         {
             ColumnHeader header = Get<ColumnHeader>("columnHeader11");
             Get<ComboBox>("comboBox3").Text = "网络";
-            Assert.True(Ui.Pump(() => header.Text == "资源索引（连接超时）", 30000));
+            Assert.True(Ui.Pump(() => header.Text == "资源索引（连接超时）"));
             Assert.True(Get<Button>("button3").Enabled);
             Assert.Empty(form.listView5.Items);
         }
