@@ -213,20 +213,22 @@ namespace iBAT
             openFileDialog1.Filter = "批处理|*.BAT;*.CMD|文本文档|*.TXT";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                //娓呯┖鍏朵粬椤圭洰
-                this.ScintillaBAT.Text = string.Empty;
-                //灞忚斀涓€娆＄紪鑹?
-                CanUseCheck = false;
-
-                // The editor is emptied and CanUseCheck cleared before the file is opened. The
-                // title and MAXPATH change only after the whole file has been read.
+                // The whole file is read before the editor is emptied and CanUseCheck cleared, so a
+                // file that cannot be opened or read leaves the editor, the title and MAXPATH as they
+                // were.
+                string text;
                 using (FileStream fileStream = new FileStream(openFileDialog1.FileName, FileMode.Open, FileAccess.Read))
                 {
                     using (StreamReader streamReader = new StreamReader(fileStream, Encoding.GetEncoding("gb2312")))
                     {
-                        this.ScintillaBAT.Text = streamReader.ReadToEnd();
+                        text = streamReader.ReadToEnd();
                     }
                 }
+                //娓呯┖鍏朵粬椤圭洰
+                this.ScintillaBAT.Text = string.Empty;
+                //灞忚斀涓€娆＄紪鑹?
+                CanUseCheck = false;
+                this.ScintillaBAT.Text = text;
 
                 //鏍囬
                 this.Text = Path.GetFileNameWithoutExtension(openFileDialog1.FileName) + MAXNAME;

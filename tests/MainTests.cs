@@ -127,6 +127,13 @@ namespace iBAT.Tests
             Assert.Equal("成功创建\"" + other + "\"文件", Ui.Messages.Single());
             Assert.Equal("echo 你好 世界", GB2312.GetString(File.ReadAllBytes(other)));
             Assert.Equal(Title("二"), main.Text);
+
+            // A file that another program holds cannot be opened: the script stays as it was.
+            string locked = Bat("三.bat", "echo");
+            using (new FileStream(locked, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                Assert.Throws<IOException>(() => Ui.Run(() => Click("打开ToolStripMenuItem"), Ui.ChooseFile(locked)));
+            Assert.Equal("echo 你好 世界", Editor.Text);
+            Assert.Equal(other, Ui.Get<string>(main, "MAXPATH"));
         }
 
         [Theory]
