@@ -253,17 +253,17 @@ namespace iBAT
                     // false. Nothing is written or run in either case.
                     if (MAXPATH == String.Empty) return;
                 }
-                // The first line switches to the script's folder, including its drive (/d), so
-                // relative paths resolve there and not in the editor's working directory. That
-                // folder is the temp folder for a temporary run or the saved file's folder for a
-                // local-path run. In local-path mode Name is MAXPATH, so this content, cd line
-                // included, is handed to SaveFile for the saved file's path.
-                string 内容 = "@cd /d \"" + Directory + "\"" + Environment.NewLine + ScintillaBAT.Text;
+                // A temporary copy gets a first line that switches to the temp folder, including
+                // its drive (/d), so relative paths resolve there and not in the editor's working
+                // directory. In local-path mode Name is MAXPATH: the saved file gets the script
+                // alone, and the console starts in its folder.
+                string 内容 = (Name == MAXPATH ? "" : "@cd /d \"" + Directory + "\"" + Environment.NewLine) + ScintillaBAT.Text;
                 SaveFile(内容, Name);
                 string result = String.Empty;
                 Process cmd = new Process();
                 cmd.StartInfo.FileName = "cmd.exe";
                 cmd.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
+                cmd.StartInfo.WorkingDirectory = Directory;
                 // /C closes the console when the script ends. The quotes keep paths containing
                 // spaces as one argument.
                 cmd.StartInfo.Arguments = "/C \"" + Name + "\"";
@@ -303,12 +303,13 @@ namespace iBAT
                     }
                     if (MAXPATH == String.Empty) return;
                 }
-                string 内容 = "@cd /d \"" + Directory + "\"" + Environment.NewLine + ScintillaBAT.Text;
+                string 内容 = (Name == MAXPATH ? "" : "@cd /d \"" + Directory + "\"" + Environment.NewLine) + ScintillaBAT.Text;
                 SaveFile(内容, Name);
                 string result = String.Empty;
                 Process cmd = new Process();
                 cmd.StartInfo.FileName = "cmd.exe";
                 cmd.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
+                cmd.StartInfo.WorkingDirectory = Directory;
                 // This differs from RunBat_C only in /K, which keeps the console open after the
                 // script ends so its output stays readable.
                 cmd.StartInfo.Arguments = "/K \"" + Name + "\"";

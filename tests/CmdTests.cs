@@ -41,6 +41,8 @@ namespace iBAT.Tests
         [DllImport("libc")] static extern int dup(int fd);
         [DllImport("libc")] static extern int dup2(int fd, int fd2);
         [DllImport("libc")] static extern int close(int fd);
+        [DllImport("libc")] static extern int readlink(string path, byte[] buffer, int size);
+        static string Cwd(int id) { byte[] b = new byte[4096]; return Encoding.UTF8.GetString(b, 0, Math.Max(0, readlink("/proc/" + id + "/cwd", b, b.Length))); }
 
         /// <summary>What the processes started by the action print, once it satisfies done.</summary>
         static string Output(Action action, Func<string, bool> done)
@@ -112,8 +114,13 @@ namespace iBAT.Tests
             string output = Output(() => Ui.Fire(main, "toolStripButton5_Click"), o => o.Contains("echo local"));
 
             Assert.Equal(new[] { saved }, NewBats());
-            Assert.Equal("@cd /d \"" + Path.GetDirectoryName(saved) + "\"" + Environment.NewLine + "echo local", File.ReadAllText(saved, Gb2312));
+            Assert.Equal("echo local", File.ReadAllText(saved, Gb2312));
             Assert.Contains("cmd.exe: /C " + saved + "\n", output);
+
+            // Run again, with /K: the file still holds the script alone; the console works in its folder.
+            Ui.Fire(main, "toolStripButton7_Click");
+            Assert.True(Ui.Pump(() => NewConsoles().Any(id => Args(id).EndsWith(" /K " + saved + " ") && Cwd(id) == Path.GetDirectoryName(saved))));
+            Assert.Equal("echo local", File.ReadAllText(saved, Gb2312));
         }
 
         [Fact]
