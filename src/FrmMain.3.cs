@@ -821,11 +821,12 @@ namespace iBAT
                 // time from the menu.
                 检查更新ToolStripMenuItem.Enabled = false;
                 Version CurrentVersion = System.Version.Parse(Application.ProductVersion);
-                // The file holds a version string.
+                // The file holds a version string. Anything else, an error page say, counts as a
+                // failed download, as an empty answer does.
                 string strWebAssessment = GetWebClient("http://www.welsario.com/files/codes.txt", "gb2312");
-                if (strWebAssessment != string.Empty)
+                Version OnlineVersion;
+                if (System.Version.TryParse(strWebAssessment, out OnlineVersion))
                 {
-                    Version OnlineVersion = System.Version.Parse(strWebAssessment);
                     // System.Version compares each part as a number, so 1.2.10 counts as newer
                     // than 1.2.9, unlike a plain string comparison.
                     if (OnlineVersion > CurrentVersion)

@@ -111,6 +111,7 @@ namespace iBAT.Tests
         [InlineData("2.4.0", "新版本号：2.4.0\r\n当前版本：2.3.0\r\n是否打开主页？")]
         [InlineData("2.3.0", "没有发现新版本")]
         [InlineData(null, "获取更新失败")]
+        [InlineData("<html>404</html>", "获取更新失败")]
         public void CheckUpdateComparesTheServersVersion(string version, string says)
         {
             string data = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
