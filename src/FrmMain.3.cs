@@ -448,8 +448,8 @@ namespace iBAT
         public void ThreadWork()
         {
             WaitCallback Lock = (state) => { ThreadWork_Lock((string)state); };
-            // DownXML runs on a pool thread and updates controls directly. This switch stops
-            // WinForms throwing on those cross-thread calls.
+            // DownXML runs on a pool thread and reads comboBox3 there. This switch stops WinForms
+            // throwing on that cross-thread call; its changes to controls go through Invoke.
             CheckForIllegalCrossThreadCalls = false;
             // The timer acts as a timeout. button3 stays disabled until DownXML finishes or the
             // timer ticks.
@@ -494,8 +494,13 @@ namespace iBAT
             // disabled. timer_Download_Tick later reports the timeout and re-enables the button.
             try
             {
-                this.columnHeader11.Text = "资源索引（正在连接...）";
-                listView5.Items.Clear();
+                // The controls are changed on the window's thread, through Invoke; the download
+                // stays on this pool thread.
+                this.Invoke((MethodInvoker)delegate
+                {
+                    this.columnHeader11.Text = "资源索引（正在连接...）";
+                    listView5.Items.Clear();
+                });
                 XmlDocument xmldoc = new XmlDocument();
                 switch (comboBox3.Text)
                 {
@@ -511,22 +516,25 @@ namespace iBAT
                 }
                 //选取节点
                 XmlNodeList xnl = xmldoc.SelectSingleNode("代码块").ChildNodes;
-                // The list is hidden while it fills and shown again only on success.
-                listView5.Visible = false;
-                for (int i = 0; i < xnl.Count; i++)
+                this.Invoke((MethodInvoker)delegate
                 {
-                    this.columnHeader11.Text = "资源索引（下载：" + (i + 1) + "/" + xnl.Count + "）";
-                    // A name that is already listed is skipped, so the first occurrence of a
-                    // duplicate name wins.
-                    if (!HasDownload(xnl[i].Name))
+                    // The list is hidden while it fills and shown again only on success.
+                    listView5.Visible = false;
+                    for (int i = 0; i < xnl.Count; i++)
                     {
-                        listView5.Items.Add(xnl[i].Name).SubItems.Add(xnl[i].FirstChild.InnerText);
+                        this.columnHeader11.Text = "资源索引（下载：" + (i + 1) + "/" + xnl.Count + "）";
+                        // A name that is already listed is skipped, so the first occurrence of a
+                        // duplicate name wins.
+                        if (!HasDownload(xnl[i].Name))
+                        {
+                            listView5.Items.Add(xnl[i].Name).SubItems.Add(xnl[i].FirstChild.InnerText);
+                        }
                     }
-                }
-                this.columnHeader11.Text = "资源索引";
-                listView5.Visible = true;
-                button3.Enabled = true;
-                timer_Download.Enabled = false;
+                    this.columnHeader11.Text = "资源索引";
+                    listView5.Visible = true;
+                    button3.Enabled = true;
+                    timer_Download.Enabled = false;
+                });
             }
             catch
             {
@@ -819,7 +827,7 @@ namespace iBAT
             {
                 // The menu item stays disabled while the check runs, so only one check runs at a
                 // time from the menu.
-                检查更新ToolStripMenuItem.Enabled = false;
+                this.Invoke((MethodInvoker)delegate { 检查更新ToolStripMenuItem.Enabled = false; });
                 Version CurrentVersion = System.Version.Parse(Application.ProductVersion);
                 // The file holds a version string. Anything else, an error page say, counts as a
                 // failed download, as an empty answer does.
@@ -854,7 +862,7 @@ namespace iBAT
                     MessageBox.Show("获取更新失败", "检查更新", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
-                检查更新ToolStripMenuItem.Enabled = true;
+                this.Invoke((MethodInvoker)delegate { 检查更新ToolStripMenuItem.Enabled = true; });
             }
         }
         #endregion
