@@ -45,6 +45,7 @@ namespace iBAT
         int selectLastLineIndex;
 
         bool CanUseCheck = false;
+        readonly object BBSLoad = new object();
 
         public FrmMain()
         {
@@ -68,7 +69,9 @@ namespace iBAT
 
         public void ThreadWork_Lock_BBS(string EveryLock)
         {
-            lock (new object())
+            // One load at a time, each clearing the rows of the one before it, so sections or pages
+            // asked for in quick succession do not mix their rows.
+            lock (BBSLoad)
             {
                 // The node name picks both the parser and the default URL. A node not listed here
                 // loads nothing.
@@ -136,12 +139,18 @@ namespace iBAT
 
         private void Case_Tieba(string EveryLock)
         {
-            toolStrip2.Enabled = false;
-            listView6.Visible = false;
-            BBS.Text = "加载中...";
-            // Column widths are set before the rows arrive so the layout matches the selected
-            // section.
-            ChangeColumnHeaderWidth();
+            // This runs on a pool thread: the controls are changed on the window's thread, through
+            // Invoke.
+            this.Invoke((MethodInvoker)delegate
+            {
+                toolStrip2.Enabled = false;
+                listView6.Items.Clear();
+                listView6.Visible = false;
+                BBS.Text = "加载中...";
+                // Column widths are set before the rows arrive so the layout matches the selected
+                // section.
+                ChangeColumnHeaderWidth();
+            });
             try
             {
                 Page GetSource = new Page();
@@ -169,20 +178,24 @@ namespace iBAT
                     // The href is site-relative, so the host is prepended to make the link
                     // openable.
                     lvi.SubItems.Add("http://tieba.baidu.com" + GetSource.GetMidvalue((string)NowValue, "<a href=\"", "\" target=\"_blank\">"));
-                    listView6.Items.Add(lvi);
+                    this.Invoke((MethodInvoker)delegate { listView6.Items.Add(lvi); });
                 }
             }
             catch { }
-            finally { toolStrip2.Enabled = true; listView6.Visible = true; BBS.Text = "加载完毕"; }
+            finally { this.Invoke((MethodInvoker)delegate { toolStrip2.Enabled = true; listView6.Visible = true; BBS.Text = "加载完毕"; }); }
         }
 
         private void Case_BATHome(string EveryLock)
         {
-            toolStrip2.Enabled = false;
-            // The list is hidden while rows are added and shown again in finally.
-            listView6.Visible = false;
-            BBS.Text = "加载中...";
-            ChangeColumnHeaderWidth();
+            this.Invoke((MethodInvoker)delegate
+            {
+                toolStrip2.Enabled = false;
+                listView6.Items.Clear();
+                // The list is hidden while rows are added and shown again in finally.
+                listView6.Visible = false;
+                BBS.Text = "加载中...";
+                ChangeColumnHeaderWidth();
+            });
             try
             {
                 Page GetSource = new Page();
@@ -207,11 +220,11 @@ namespace iBAT
                     // "archiver/tid-123.html" becomes "thread-123-1-1.html" under the site root.
                     // Replace acts on every ".html" in the href, not just the last one.
                     lvi.SubItems.Add("http://www.bathome.net/" + GetSource.GetMidvalue((string)NowValue, "<a href=\"", "\"").Replace("archiver/tid", "thread").Replace(".html", "-1-1.html"));
-                    listView6.Items.Add(lvi);
+                    this.Invoke((MethodInvoker)delegate { listView6.Items.Add(lvi); });
                 }
             }
             catch { }
-            finally { toolStrip2.Enabled = true; listView6.Visible = true; BBS.Text = "加载完毕"; }
+            finally { this.Invoke((MethodInvoker)delegate { toolStrip2.Enabled = true; listView6.Visible = true; BBS.Text = "加载完毕"; }); }
         }
 
         private void RunBat_C()

@@ -69,6 +69,8 @@ namespace iBAT.Tests
             ListView online = Get<ListView>("listView5");
             Func<bool> loaded = () => Get<ColumnHeader>("columnHeader11").Text == "资源索引" && online.Items.Count == 5;
             form.CodesXML = Path.GetTempFileName();
+            bool offThread = false;
+            online.VisibleChanged += delegate { offThread |= online.InvokeRequired; };
             try
             {
                 Tab("代码块");
@@ -79,6 +81,7 @@ namespace iBAT.Tests
                 online.Items.Clear();
                 Ui.Fire(form, "button3_Click");
                 Assert.True(Ui.Pump(() => loaded() && Get<Button>("button3").Enabled));
+                Assert.False(offThread, "the list was changed off the window's thread");
 
                 online.Items[1].Selected = true;
                 Ui.Run(() => Ui.Fire(form, "保存到代码块ToolStripMenuItem_Click"), Ui.Reply(DialogResult.OK));
@@ -156,6 +159,8 @@ namespace iBAT.Tests
         public void TiebaListsFiftyTopicsAPageAndTurnsPages()
         {
             Serve();
+            bool offThread = false;
+            Forum.VisibleChanged += delegate { offThread |= Forum.InvokeRequired; };
             Select("A0", "如何让批处理隐藏窗口运行");
             Assert.True(Ui.Pump(() => Forum.Items.Count == 50));
             Assert.Equal("如何让批处理隐藏窗口运行|老刘|0/50|3-28 命令行控|http://tieba.baidu.com/p/2100000", Row(Forum, 0));
@@ -167,6 +172,7 @@ namespace iBAT.Tests
             Page("toolStripButton4_Click", "1", 50, "如何让批处理隐藏窗口运行");
             Get<ToolStripComboBox>("toolStripComboBox2").Text = "2";
             Page("toolStripButton15_Click", "2", 6, "关闭指定名称的进程");
+            Assert.False(offThread, "the list was changed off the window's thread");
         }
 
         [Fact]
