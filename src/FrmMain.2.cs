@@ -194,7 +194,7 @@ namespace iBAT
                     // split it into more arguments.
                     foreach (string arg in Commandprt)
                     {
-                        if (arg != System.Windows.Forms.Application.ExecutablePath)
+                        if (arg != Commandprt[0])
                         {
                             System.Diagnostics.Process.Start(System.Windows.Forms.Application.ExecutablePath, "\"" + arg + "\"");
                         }

@@ -118,7 +118,7 @@ namespace iBAT
         //设置字体和字号
         private void SetFont(string FontName, string FontSize)
         {
-            Font drawfont = new Font(FontName, Convert.ToInt32(Math.Ceiling(Convert.ToDouble(FontSize))));
+            Font drawfont = new Font(FontName, Convert.ToSingle(FontSize));
             ScintillaBAT.Font = drawfont;
         }
         /// <summary>
@@ -671,7 +671,7 @@ namespace iBAT
         {
             if (File.Exists(@"C:\Code.txt") == true)
             {
-                FileStream fs = new FileStream("C:\\codes.xml", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                FileStream fs = new FileStream(@"C:\Code.txt", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 sr.BaseStream.Seek(0, System.IO.SeekOrigin.Begin);
                 string tempString1 = "";
@@ -681,7 +681,7 @@ namespace iBAT
                     tempString1 += tempString2 + "\n";
                 }
                 sr.Close();
-               File.Delete(@"C:\codes.xml");
+               File.Delete(@"C:\Code.txt");
                 return tempString1;
             }
             else
@@ -920,7 +920,7 @@ namespace iBAT
 
         private void listView6_DoubleClick(object sender, EventArgs e)
         {
-            if (listView6.SelectedItems != null)
+            if (listView6.SelectedItems.Count != 0)
             {
                 Page P = new Page();
                 // Column 4 holds the thread address opened in the page view.

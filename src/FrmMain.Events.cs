@@ -941,12 +941,12 @@ namespace iBAT
             try
             {
                 // Kills every process named CMD, including consoles this editor did not start. A
-                // failing Kill, such as access denied or an already exited process, leaves the
-                // loop through the catch, so the remaining ones keep running.
+                // failing Kill, such as access denied or an already exited process, skips only that
+                // one.
                 Process[] allCMDs = Process.GetProcessesByName("CMD");
                 foreach (Process NowCMD in allCMDs)
                 {
-                    NowCMD.Kill();
+                    try { NowCMD.Kill(); } catch { }
                 }
             }
             catch { }
