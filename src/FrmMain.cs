@@ -9,7 +9,6 @@ using System.Security.Principal;
 using System.Diagnostics;
 using System.Text.RegularExpressions;
 using WebControl;
-using ToHex;
 using System.Threading;
 
 namespace iBAT
@@ -67,7 +66,7 @@ namespace iBAT
             ThreadPool.QueueUserWorkItem(waitCallback, Url);
         }
 
-        public void ThreadWork_Lock_BBS(string EveryLock)
+        public void ThreadWork_Lock_BBS(string Url)
         {
             // One load at a time, each clearing the rows of the one before it, so sections or pages
             // asked for in quick succession do not mix their rows.
@@ -79,12 +78,12 @@ namespace iBAT
                 {
                     // An empty URL means the first page of the section. JumpPage always passes a
                     // full URL.
-                    case "A0": if (EveryLock == "") EveryLock = "http://tieba.baidu.com/f?kw=%C5%FA%B4%A6%C0%ED&pn=0"; Case_Tieba(EveryLock); break;
-                    case "B1": if (EveryLock == "") EveryLock = "http://www.bathome.net/archiver/fid-33-page-1.html"; Case_BATHome(EveryLock); break;
-                    case "B2": if (EveryLock == "") EveryLock = "http://www.bathome.net/archiver/fid-5.html"; Case_BATHome(EveryLock); break;
-                    case "B3": if (EveryLock == "") EveryLock = "http://www.bathome.net/archiver/fid-6.html"; Case_BATHome(EveryLock); break;
-                    case "B4": if (EveryLock == "") EveryLock = "http://www.bathome.net/archiver/fid-25.html"; Case_BATHome(EveryLock); break;
-                    case "B5": if (EveryLock == "") EveryLock = "http://www.bathome.net/archiver/fid-22.html"; Case_BATHome(EveryLock); break;
+                    case "A0": if (Url == "") Url = "http://tieba.baidu.com/f?kw=%C5%FA%B4%A6%C0%ED&pn=0"; Case_Tieba(Url); break;
+                    case "B1": if (Url == "") Url = "http://www.bathome.net/archiver/fid-33-page-1.html"; Case_BATHome(Url); break;
+                    case "B2": if (Url == "") Url = "http://www.bathome.net/archiver/fid-5.html"; Case_BATHome(Url); break;
+                    case "B3": if (Url == "") Url = "http://www.bathome.net/archiver/fid-6.html"; Case_BATHome(Url); break;
+                    case "B4": if (Url == "") Url = "http://www.bathome.net/archiver/fid-25.html"; Case_BATHome(Url); break;
+                    case "B5": if (Url == "") Url = "http://www.bathome.net/archiver/fid-22.html"; Case_BATHome(Url); break;
                 }
             }
         }
@@ -137,7 +136,7 @@ namespace iBAT
             catch { }
         }
 
-        private void Case_Tieba(string EveryLock)
+        private void Case_Tieba(string Url)
         {
             // This runs on a pool thread: the controls are changed on the window's thread, through
             // Invoke.
@@ -153,31 +152,30 @@ namespace iBAT
             });
             try
             {
-                Page GetSource = new Page();
-                ChineseToHex ToHexValue = new ChineseToHex();
+                Page page = new Page();
                 // This is a lazy match between the lookbehind and lookahead, so only the first
                 // topic block is taken, without its boundary markers.
-                MatchCollection mc = Regex.Matches(GetSource.GetSource(EveryLock, "gb2312"), "(?<=(<div class=\"frs_content\">))[.\\s\\S]*?(?=(class=\"last\">尾页</a>))", RegexOptions.Multiline | RegexOptions.Singleline);
+                MatchCollection mc = Regex.Matches(page.GetSource(Url, "gb2312"), "(?<=(<div class=\"frs_content\">))[.\\s\\S]*?(?=(class=\"last\">尾页</a>))", RegexOptions.Multiline | RegexOptions.Singleline);
                 // Each <tr> inside the topic block is one topic row. If the block is not found,
                 // mc[0] throws, the catch ends the load, and the list stays empty.
                 foreach (Match m in Regex.Matches(mc[0].Value, "(?<=(<tr ))[.\\s\\S]*?(?=(</tr>))", RegexOptions.Multiline | RegexOptions.Singleline))
                 {
-                    object NowValue = m.Value;
+                    string NowValue = m.Value;
                     var lvi = new ListViewItem();
 
                     // Row cells, by index: 0 and 1 form the count column, 2 holds the author link,
                     // 3 holds the last reply. A row with fewer than four cells throws and stops
                     // the loop. Rows added before it remain.
-                    MatchCollection mc2 = Regex.Matches((string)NowValue, "(?<=(<td nowrap))[.\\s\\S]*?(?=(</td>))", RegexOptions.Multiline | RegexOptions.Singleline);
-                    lvi.SubItems[0].Text = GetSource.GetMidvalue((string)NowValue, "target=\"_blank\">", "</a>");
-                    lvi.SubItems.Add(GetSource.GetMidvalue(mc2[2].Value, "target=\"_blank\">", "</a>"));
+                    MatchCollection mc2 = Regex.Matches(NowValue, "(?<=(<td nowrap))[.\\s\\S]*?(?=(</td>))", RegexOptions.Multiline | RegexOptions.Singleline);
+                    lvi.SubItems[0].Text = page.GetMidvalue(NowValue, "target=\"_blank\">", "</a>");
+                    lvi.SubItems.Add(page.GetMidvalue(mc2[2].Value, "target=\"_blank\">", "</a>"));
                     // This is shown as cell 1 then cell 0, separated by "/". Every '>' is stripped
                     // because the lookbehind ends before the tag closes.
                     lvi.SubItems.Add(mc2[1].Value.Replace(">", "") + "/" + mc2[0].Value.Replace(">", ""));
-                    lvi.SubItems.Add(GetSource.GetMidvalue(mc2[3].Value, ">", "&nbsp") + " " + GetSource.GetMidvalue(mc2[3].Value, "target=\"_blank\">", "</a>"));
+                    lvi.SubItems.Add(page.GetMidvalue(mc2[3].Value, ">", "&nbsp") + " " + page.GetMidvalue(mc2[3].Value, "target=\"_blank\">", "</a>"));
                     // The href is site-relative, so the host is prepended to make the link
                     // openable.
-                    lvi.SubItems.Add("http://tieba.baidu.com" + GetSource.GetMidvalue((string)NowValue, "<a href=\"", "\" target=\"_blank\">"));
+                    lvi.SubItems.Add("http://tieba.baidu.com" + page.GetMidvalue(NowValue, "<a href=\"", "\" target=\"_blank\">"));
                     this.Invoke((MethodInvoker)delegate { listView6.Items.Add(lvi); });
                 }
             }
@@ -185,7 +183,7 @@ namespace iBAT
             finally { this.Invoke((MethodInvoker)delegate { toolStrip2.Enabled = true; listView6.Visible = true; BBS.Text = "加载完毕"; }); }
         }
 
-        private void Case_BATHome(string EveryLock)
+        private void Case_BATHome(string Url)
         {
             this.Invoke((MethodInvoker)delegate
             {
@@ -198,28 +196,27 @@ namespace iBAT
             });
             try
             {
-                Page GetSource = new Page();
-                ChineseToHex ToHexValue = new ChineseToHex();
-                MatchCollection mc = Regex.Matches(GetSource.GetSource(EveryLock, "gb2312"), "(?<=(<ul type=\"1\"))[.\\s\\S]*?(?=(</ul>))", RegexOptions.Multiline | RegexOptions.Singleline);
+                Page page = new Page();
+                MatchCollection mc = Regex.Matches(page.GetSource(Url, "gb2312"), "(?<=(<ul type=\"1\"))[.\\s\\S]*?(?=(</ul>))", RegexOptions.Multiline | RegexOptions.Singleline);
                 // Each <li> in the archive list is one topic. The archive gives no author or
                 // last-reply data.
                 foreach (Match m in Regex.Matches(mc[0].Value, "(?<=(<li>))[.\\s\\S]*?(?=(</li>))", RegexOptions.Multiline | RegexOptions.Singleline))
                 {
-                    object NowValue = m.Value;
+                    string NowValue = m.Value;
                     var lvi = new ListViewItem();
 
-                    lvi.SubItems[0].Text = GetSource.GetMidvalue((string)NowValue, "\">", "<");
+                    lvi.SubItems[0].Text = page.GetMidvalue(NowValue, "\">", "<");
                     // This is left blank so the columns line up with the tieba layout.
                     // ChangeColumnHeaderWidth hides these columns for B nodes.
                     lvi.SubItems.Add("");
                     // The reply count sits between the link and "篇回复". Trimming and dropping "("
                     // turns " (12 " into "12".
-                    lvi.SubItems.Add(GetSource.GetMidvalue((string)NowValue, "</a>", "篇回复").Trim().Replace("(", ""));
+                    lvi.SubItems.Add(page.GetMidvalue(NowValue, "</a>", "篇回复").Trim().Replace("(", ""));
                     lvi.SubItems.Add("");
                     // This turns the archive link into the full thread link.
                     // "archiver/tid-123.html" becomes "thread-123-1-1.html" under the site root.
                     // Replace acts on every ".html" in the href, not just the last one.
-                    lvi.SubItems.Add("http://www.bathome.net/" + GetSource.GetMidvalue((string)NowValue, "<a href=\"", "\"").Replace("archiver/tid", "thread").Replace(".html", "-1-1.html"));
+                    lvi.SubItems.Add("http://www.bathome.net/" + page.GetMidvalue(NowValue, "<a href=\"", "\"").Replace("archiver/tid", "thread").Replace(".html", "-1-1.html"));
                     this.Invoke((MethodInvoker)delegate { listView6.Items.Add(lvi); });
                 }
             }
