@@ -269,7 +269,6 @@ namespace iBAT
                 // alone, and the console starts in its folder.
                 string 内容 = (Name == MAXPATH ? "" : "@cd /d \"" + Directory + "\"" + Environment.NewLine) + ScintillaBAT.Text;
                 SaveFile(内容, Name);
-                string result = String.Empty;
                 Process cmd = new Process();
                 cmd.StartInfo.FileName = "cmd.exe";
                 cmd.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
@@ -315,7 +314,6 @@ namespace iBAT
                 }
                 string 内容 = (Name == MAXPATH ? "" : "@cd /d \"" + Directory + "\"" + Environment.NewLine) + ScintillaBAT.Text;
                 SaveFile(内容, Name);
-                string result = String.Empty;
                 Process cmd = new Process();
                 cmd.StartInfo.FileName = "cmd.exe";
                 cmd.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
