@@ -411,7 +411,6 @@ namespace iBAT
         /// </summary>
         private void ScanFunctions()
         {
-            int nCount = 0;
             for (int i = 0; i < listView3.Items.Count; i++)
             {
                 // A helper counts as present when Functions\<name>.CMD exists next to the
@@ -425,7 +424,6 @@ namespace iBAT
                 }
                 else
                 {
-                    nCount++;
                     // Orange-red marks a helper whose file is missing. This runs again from
                     // button2, so files added later turn white after a rescan.
                     listView3.Items[i].SubItems[0].BackColor = Color.OrangeRed;
@@ -599,11 +597,11 @@ namespace iBAT
             int LineNow = Convert.ToInt32(ScintillaBAT.Lines.Current.ToString().Replace("Line ",""));
             // The column is the caret position minus the start of its line, so it is zero at the
             // line start.
-            int PosNow = Convert.ToInt32(ScintillaBAT.CurrentPos) - ScintillaBAT.Lines[LineNow].StartPosition;
-            int nLenth = ScintillaBAT.TextLength;
+            int PosNow = ScintillaBAT.CurrentPos - ScintillaBAT.Lines[LineNow].StartPosition;
+            int nLength = ScintillaBAT.TextLength;
             toolStripStatusLabel2.Text = (LineNow+1).ToString();
             toolStripStatusLabel4.Text = PosNow.ToString();
-            toolStripStatusLabel6.Text = nLenth.ToString();
+            toolStripStatusLabel6.Text = nLength.ToString();
          }
         #endregion
         
@@ -638,10 +636,10 @@ namespace iBAT
                 ScintillaBAT.GoTo.Line(1);
             }
             // This is the number of digits in the line count, not the count itself.
-            int LineCount = ScintillaBAT.Lines.Count.ToString().Length; //求行数的位数
+            int LineCountDigits = ScintillaBAT.Lines.Count.ToString().Length; //求行数的位数
             // The margin allows 8 pixels per digit plus 8 pixels of padding. For example, 150
             // lines gives 3 digits and a margin of 32 pixels.
-            ScintillaBAT.Margins[0].Width = LineCount * 8 + 8; //自动改变SCI行号间距
+            ScintillaBAT.Margins[0].Width = LineCountDigits * 8 + 8; //自动改变SCI行号间距
         }
 
         #endregion
