@@ -504,17 +504,17 @@ namespace iBAT
         private bool SaveAsNew()
         {
             try {
-                SaveFileDialog openfiledialog = new SaveFileDialog();
-                openfiledialog.Title = "命名要保存的代码文件";
-                openfiledialog.Filter = "BAT|*.BAT|CMD|*.CMD|TXT|*.TXT";
-                if (openfiledialog.ShowDialog() == DialogResult.OK)
+                SaveFileDialog savefiledialog = new SaveFileDialog();
+                savefiledialog.Title = "命名要保存的代码文件";
+                savefiledialog.Filter = "BAT|*.BAT|CMD|*.CMD|TXT|*.TXT";
+                if (savefiledialog.ShowDialog() == DialogResult.OK)
                 {
-                    SaveFile(ScintillaBAT.Text,openfiledialog.FileName);
-                    MessageBox.Show("成功创建\"" + openfiledialog.FileName + "\"文件", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    this.Text = System.IO.Path.GetFileNameWithoutExtension(openfiledialog.FileName) + MAXNAME;
+                    SaveFile(ScintillaBAT.Text,savefiledialog.FileName);
+                    MessageBox.Show("成功创建\"" + savefiledialog.FileName + "\"文件", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    this.Text = System.IO.Path.GetFileNameWithoutExtension(savefiledialog.FileName) + MAXNAME;
                     // MAXPATH and the title change only after SaveFile returns, so a failed write
                     // keeps the old path.
-                    MAXPATH = openfiledialog.FileName;
+                    MAXPATH = savefiledialog.FileName;
                     return true;
                 }
                 return false;
@@ -528,20 +528,20 @@ namespace iBAT
         /// <summary>
         /// 成功安全保存的版本
         /// </summary>
-        /// <param name="SavaPath"></param>
-        /// <param name="IsPeace"></param>
+        /// <param name="SavePath"></param>
+        /// <param name="IsQuiet"></param>
         /// <returns></returns>
-        private bool SaveAsNew(string  SavaPath,bool IsPeace)
+        private bool SaveAsNew(string  SavePath,bool IsQuiet)
         {
-            // IsPeace set to true suppresses the success message, but a failure is still reported.
+            // IsQuiet set to true suppresses the success message, but a failure is still reported.
             // The title and MAXPATH are updated only after a successful write.
             try {
-                SaveFile(ScintillaBAT.Text, SavaPath);
-                if (IsPeace == false) {
-                    MessageBox.Show("成功创建\"" + System.IO.Path.GetFileNameWithoutExtension (SavaPath) + "\"文件", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                SaveFile(ScintillaBAT.Text, SavePath);
+                if (IsQuiet == false) {
+                    MessageBox.Show("成功创建\"" + System.IO.Path.GetFileNameWithoutExtension (SavePath) + "\"文件", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                this.Text = System.IO.Path.GetFileNameWithoutExtension(SavaPath)+MAXNAME;
-                MAXPATH = SavaPath;
+                this.Text = System.IO.Path.GetFileNameWithoutExtension(SavePath)+MAXNAME;
+                MAXPATH = SavePath;
                 return true;
             }
             catch (Exception ex) {
