@@ -447,7 +447,7 @@ namespace iBAT
         /// </summary>
         public void ThreadWork()
         {
-            WaitCallback Lock = (state) => { ThreadWork_Lock((string)state); };
+            WaitCallback waitCallback = (state) => { ThreadWork_Lock((string)state); };
             // DownXML runs on a pool thread and reads comboBox3 there. This switch stops WinForms
             // throwing on that cross-thread call; its changes to controls go through Invoke.
             CheckForIllegalCrossThreadCalls = false;
@@ -455,7 +455,7 @@ namespace iBAT
             // timer ticks.
             timer_Download.Enabled = true;
             button3.Enabled = false;
-            ThreadPool.QueueUserWorkItem(Lock, "1");
+            ThreadPool.QueueUserWorkItem(waitCallback, "1");
         }
         
         public void ThreadWork_Lock(string EveryLock)
@@ -674,15 +674,15 @@ namespace iBAT
                 FileStream fs = new FileStream(@"C:\Code.txt", FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 StreamReader sr = new StreamReader(fs);
                 sr.BaseStream.Seek(0, System.IO.SeekOrigin.Begin);
-                string tempString1 = "";
-                string tempString2;
-                while ((tempString2 = sr.ReadLine()) != null)
+                string text = "";
+                string line;
+                while ((line = sr.ReadLine()) != null)
                 {
-                    tempString1 += tempString2 + "\n";
+                    text += line + "\n";
                 }
                 sr.Close();
                File.Delete(@"C:\Code.txt");
-                return tempString1;
+                return text;
             }
             else
             {
@@ -814,9 +814,9 @@ namespace iBAT
         #region 检查更新
         private void 检查更新ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            WaitCallback Lock = (state) => { ThreadWork_CheckUpdate((string)state); };
+            WaitCallback waitCallback = (state) => { ThreadWork_CheckUpdate((string)state); };
             CheckForIllegalCrossThreadCalls = false;
-            ThreadPool.QueueUserWorkItem(Lock, "1");
+            ThreadPool.QueueUserWorkItem(waitCallback, "1");
 
         }
 
@@ -831,9 +831,9 @@ namespace iBAT
                 Version CurrentVersion = System.Version.Parse(Application.ProductVersion);
                 // The file holds a version string. Anything else, an error page say, counts as a
                 // failed download, as an empty answer does.
-                string strWebAssessment = GetWebClient("http://www.welsario.com/files/codes.txt", "gb2312");
+                string strWebVersion = GetWebClient("http://www.welsario.com/files/codes.txt", "gb2312");
                 Version OnlineVersion;
-                if (System.Version.TryParse(strWebAssessment, out OnlineVersion))
+                if (System.Version.TryParse(strWebVersion, out OnlineVersion))
                 {
                     // System.Version compares each part as a number, so 1.2.10 counts as newer
                     // than 1.2.9, unlike a plain string comparison.

@@ -290,9 +290,9 @@ namespace iBAT
             if (this.Text == Path.GetFileNameWithoutExtension(MAXPATH) + "*" + MAXNAME
                 || (MAXPATH == string.Empty && ScintillaBAT.Text.Trim() != string.Empty))
             {
-                string tempFileName = MAXPATH == string.Empty ? "未命名" : Path.GetFileNameWithoutExtension(MAXPATH);
+                string fileName = MAXPATH == string.Empty ? "未命名" : Path.GetFileNameWithoutExtension(MAXPATH);
                 // Button3, Cancel, is the default, so pressing Enter keeps the window open.
-                DialogResult dialogResult = MessageBox.Show("是否将更改保存到 " + tempFileName + "？", "询问", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
+                DialogResult dialogResult = MessageBox.Show("是否将更改保存到 " + fileName + "？", "询问", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
                 // Yes keeps the form open only if saving did not complete. No closes without
                 // saving, and Cancel always keeps the form open.
                 e.Cancel = dialogResult == DialogResult.Yes ? !SaveButton() : dialogResult == DialogResult.No ? false : true;
