@@ -11,9 +11,9 @@ using Xunit;
 namespace iBAT.Tests
 {
     /// <summary>
-    /// Jobs 9, 10, 11 and 13 and Page.Open: what the program hands to cmd.exe (stubs/cmd.exe, first
-    /// on PATH). Consoles are found by name as the program finds them; what a run prints is read
-    /// from the standard output the started cmd.exe inherits from this process.
+    /// Runs, the console box, the guard, CMD help and Page.Open: what the program hands to cmd.exe
+    /// (stubs/cmd.exe, first on PATH). Consoles are found by name as the program finds them; what a
+    /// run prints is read from the standard output the started cmd.exe inherits from this process.
     /// </summary>
     public class CmdTests : IDisposable
     {

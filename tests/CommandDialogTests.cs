@@ -8,7 +8,7 @@ using Xunit;
 namespace iBAT.Tests
 {
     /// <summary>
-    /// The command dialogs of the 命令 list (job 12): each builds its line from its options.
+    /// The command dialogs of the 命令 list: each builds its line from its options.
     /// </summary>
     public class CommandDialogTests
     {

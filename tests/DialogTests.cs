@@ -53,7 +53,7 @@ namespace iBAT.Tests
             };
         }
 
-        // Job 8: the insert menu's dialogs put their text into the editor.
+        // The insert menu's dialogs put their text into the editor.
         [Fact]
         public void RepeatedCharactersAreInserted()
         {
@@ -88,7 +88,7 @@ namespace iBAT.Tests
             Assert.Equal("", Editor);
         }
 
-        // Job 11: 查看安全日志 shows the one FrmSafe; its lines are time-stamped; closing hides it
+        // 查看安全日志 shows the one FrmSafe; its lines are time-stamped; closing hides it
         // and the menu shows the same log again.
         [Fact]
         public void SafetyLogHidesOnCloseAndShowsAgain()
@@ -108,7 +108,7 @@ namespace iBAT.Tests
             safe.Dispose();
         }
 
-        // Job 15: 打包代码 saves the script, takes the folder chosen in the folder dialog, pre-checks
+        // 打包代码 saves the script, takes the folder chosen in the folder dialog, pre-checks
         // the functions named in brackets, and copies the script and the checked functions there,
         // reporting the missing ones.
         [Fact]
@@ -173,7 +173,7 @@ namespace iBAT.Tests
             }
         }
 
-        // Job 16: add, edit and delete go through FrmCodeBase and rewrite codes.xml at once.
+        // Add, edit and delete go through FrmCodeBase and rewrite codes.xml at once.
         [Fact]
         public void SnippetsAddEditDeleteAreSavedAtOnce()
         {
@@ -220,7 +220,7 @@ namespace iBAT.Tests
             Assert.Equal("echo hi", Editor);
         }
 
-        // Job 21: 提交BUG hands "cmd.exe /c start mailto:..." on with the fields escaped and the
+        // 提交BUG hands "cmd.exe /c start mailto:..." on with the fields escaped and the
         // & written ^& for cmd; an empty description is refused first.
         [Fact]
         public void BugReportHandsEscapedMailtoToCmd()
@@ -249,7 +249,7 @@ namespace iBAT.Tests
                 File.ReadAllLines(log));
         }
 
-        // Job 22: 关于iBAT opens FrmAbout modally with the assembly's version; OK closes it.
+        // 关于iBAT opens FrmAbout modally with the assembly's version; OK closes it.
         [Fact]
         public void AboutShowsVersionAndOkCloses()
         {

@@ -13,8 +13,8 @@ using Xunit;
 namespace iBAT.Tests
 {
     /// <summary>
-    /// The main window's own jobs: start, command line, files, editing, typing, completion, view
-    /// and settings, the function library, the right-click association and the hints.
+    /// What the main window does itself: start, command line, files, editing, typing, completion,
+    /// view and settings, the function library, the right-click association and the hints.
     /// </summary>
     public class MainTests : IDisposable
     {

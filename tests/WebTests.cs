@@ -10,11 +10,12 @@ using Xunit;
 namespace iBAT.Tests
 {
     /// <summary>
-    /// Jobs 17-19 against the web stand-in (stubs/web/server.py), started on a free port that the
-    /// program reaches as its default proxy, as http_proxy makes it when the program runs. Mono
-    /// reads http_proxy only when the first web call of the process creates the default proxy,
-    /// which another test may have done, so the test process sets the default proxy itself; the
-    /// port is chosen once and the server is started and stopped on it.
+    /// Online snippets, the update check and the forum against the web stand-in
+    /// (stubs/web/server.py), started on a free port that the program reaches as its default proxy,
+    /// as http_proxy makes it when the program runs. Mono reads http_proxy only when the first web
+    /// call of the process creates the default proxy, which another test may have done, so the test
+    /// process sets the default proxy itself; the port is chosen once and the server is started and
+    /// stopped on it.
     /// </summary>
     public class WebTests : IDisposable
     {
