@@ -846,8 +846,8 @@ namespace iBAT
         {
             // Start and End are character positions, and the loops below turn them into line
             // indexes.
-            selectFirstLine = ScintillaBAT.Selection.Start;
-            selectLastLine = ScintillaBAT.Selection.End;
+            selectStart = ScintillaBAT.Selection.Start;
+            selectEnd = ScintillaBAT.Selection.End;
             selectFirstLineIndex = 0;
             selectLastLineIndex = 0;
 
@@ -855,7 +855,7 @@ namespace iBAT
             // line holding it.
             for (int i = 0; i < ScintillaBAT.Lines.Count; i++)
             {
-                if (selectFirstLine >= ScintillaBAT.Lines[i].StartPosition)
+                if (selectStart >= ScintillaBAT.Lines[i].StartPosition)
                 {
                     selectFirstLineIndex = i;
                 }
@@ -867,7 +867,7 @@ namespace iBAT
             // starting at 0, 10 and 20 and a selection of 12..15, first is 1 and last is 2.
             for (int i = ScintillaBAT.Lines.Count - 1; i > 0; i--)
             {
-                if (selectLastLine <= ScintillaBAT.Lines[i].StartPosition)
+                if (selectEnd <= ScintillaBAT.Lines[i].StartPosition)
                 {
                     selectLastLineIndex = i;
                 }

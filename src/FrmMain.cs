@@ -38,8 +38,8 @@ namespace iBAT
         bool CMDHelpFile_Done;
         string CMDHelpINFO;
 
-        int selectFirstLine;
-        int selectLastLine;
+        int selectStart;
+        int selectEnd;
         int selectFirstLineIndex;
         int selectLastLineIndex;
 
