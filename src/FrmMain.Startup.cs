@@ -150,23 +150,23 @@ namespace iBAT
             #region -- 打开选定文件 --
             // Element 0 is the executable path, so a length of 2 means exactly one file was
             // passed.
-            string[] Commandprt = System.Environment.GetCommandLineArgs();
-            if (Commandprt.Length > 1)
+            string[] CommandArgs = System.Environment.GetCommandLineArgs();
+            if (CommandArgs.Length > 1)
             {
-                if(Commandprt.Length == 2)
+                if(CommandArgs.Length == 2)
                 {
                     // The extension check is case-insensitive because both sides are upper-cased,
                     // and GetExtension includes the leading dot.
-                    if (System.IO.Path.GetExtension(Commandprt[1]).ToUpper() == ".BAT" || System.IO.Path.GetExtension(Commandprt[1]).ToUpper() == ".TXT" || System.IO.Path.GetExtension(Commandprt[1]).ToUpper() == ".CMD")
+                    if (System.IO.Path.GetExtension(CommandArgs[1]).ToUpper() == ".BAT" || System.IO.Path.GetExtension(CommandArgs[1]).ToUpper() == ".TXT" || System.IO.Path.GetExtension(CommandArgs[1]).ToUpper() == ".CMD")
                 {
-                    FileInfo readfile = new FileInfo(Commandprt[1]);
+                    FileInfo readfile = new FileInfo(CommandArgs[1]);
                     // 31457280 bytes is 30 × 1024 × 1024, the 30M limit named in the message.
                     if (readfile.Length > 31457280) {
                         MessageBox.Show("只允许打开以下小于30M的文件", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         this.Close();
                         return;
                     }
-                    using (FileStream reader = new FileStream(Commandprt[1], System.IO.FileMode.Open, System.IO.FileAccess.Read))
+                    using (FileStream reader = new FileStream(CommandArgs[1], System.IO.FileMode.Open, System.IO.FileAccess.Read))
                     {
                         // Files are decoded as GB2312, the same encoding SaveFile writes, so a
                         // file round-trips through open and save.
@@ -177,8 +177,8 @@ namespace iBAT
                     }
                     // MAXPATH is set only after the text has been read, so a failed read leaves
                     // the previous path unchanged.
-                    this.Text = System.IO.Path.GetFileNameWithoutExtension(Commandprt[1])+MAXNAME;
-                    MAXPATH = Commandprt[1];
+                    this.Text = System.IO.Path.GetFileNameWithoutExtension(CommandArgs[1])+MAXNAME;
+                    MAXPATH = CommandArgs[1];
                 }
                 else
                 {
@@ -192,9 +192,9 @@ namespace iBAT
                     // With several arguments, one new instance of this executable is started for
                     // each file and this window closes. Each path is quoted so that spaces do not
                     // split it into more arguments.
-                    foreach (string arg in Commandprt)
+                    foreach (string arg in CommandArgs)
                     {
-                        if (arg != Commandprt[0])
+                        if (arg != CommandArgs[0])
                         {
                             System.Diagnostics.Process.Start(System.Windows.Forms.Application.ExecutablePath, "\"" + arg + "\"");
                         }
