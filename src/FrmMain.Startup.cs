@@ -176,9 +176,10 @@ namespace iBAT
                         }
                     }
                     // MAXPATH is set only after the text has been read, so a failed read leaves
-                    // the previous path unchanged.
+                    // the previous path unchanged. It is made full, as the dialogs give it, so a
+                    // path typed relative to the start folder still names the file for the runs.
                     this.Text = System.IO.Path.GetFileNameWithoutExtension(CommandArgs[1])+MAXNAME;
-                    MAXPATH = CommandArgs[1];
+                    MAXPATH = System.IO.Path.GetFullPath(CommandArgs[1]);
                 }
                 else
                 {

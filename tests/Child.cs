@@ -12,7 +12,8 @@ namespace iBAT.Tests
     /// folder of the test's, starts iBAT through its own Program.Main with the command line it
     /// was given, and logs to child.log beside it what a user sees: each message box (answered
     /// with IBAT_REPLY, OK when unset) and the main window's title and text, after which it closes the
-    /// window as a user would. IBAT_FIRE names a handler of the window to call before that.
+    /// window as a user would. IBAT_FIRE names a handler of the window to call before that, in the
+    /// run mode IBAT_MODE when it is set.
     /// </summary>
     static class Child
     {
@@ -38,6 +39,8 @@ namespace iBAT.Tests
                         Append(log, "TITLE " + form.Text + "\nTEXT " + Ui.Find<Control>(form, "ScintillaBAT").Text + "\n");
                         string fire = Environment.GetEnvironmentVariable("IBAT_FIRE");
                         Environment.SetEnvironmentVariable("IBAT_FIRE", null);
+                        string mode = Environment.GetEnvironmentVariable("IBAT_MODE");
+                        if (mode != null) Ui.Get<ToolStripComboBox>(form, "toolStripComboBox1").Text = mode;
                         if (fire != null) Ui.Fire(form, fire);
                         form.Close();
                     }

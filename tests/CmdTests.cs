@@ -121,6 +121,16 @@ namespace iBAT.Tests
             Ui.Fire(main, "toolStripButton7_Click");
             Assert.True(Ui.Pump(() => NewConsoles().Any(id => Args(id).EndsWith(" /K " + saved + " ") && Cwd(id) == Path.GetDirectoryName(saved))));
             Assert.Equal("echo local", File.ReadAllText(saved, Gb2312));
+
+            // A script given on the command line by a path relative to the start folder runs all the same.
+            string app = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()), rel = Path.Combine(app, "rel");
+            File.WriteAllBytes(Path.Combine(Directory.CreateDirectory(rel).FullName, "run3.bat"), Gb2312.GetBytes("echo 相对"));
+            Environment.SetEnvironmentVariable("IBAT_MODE", "本地路径");
+            try { Child.Start(app, "OK", "toolStripButton7_Click", "rel/run3.bat"); }
+            finally { Environment.SetEnvironmentVariable("IBAT_MODE", null); }
+            Assert.True(Ui.Pump(() => NewConsoles().Any(id => Args(id).EndsWith(" /K " + Path.Combine(rel, "run3.bat") + " ") && Cwd(id) == rel)));
+            Assert.Equal("echo 相对", File.ReadAllText(Path.Combine(rel, "run3.bat"), Gb2312));
+            Directory.Delete(app, true);
         }
 
         [Fact]
